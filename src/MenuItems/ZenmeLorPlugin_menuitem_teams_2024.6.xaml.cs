@@ -1,0 +1,940 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Forms;
+using System.Windows.Input;
+using System.Windows.Media;
+using System.Windows.Media.Media3D;
+using System.Windows.Shapes;
+using TargetIsolated;
+using System.Windows.Controls;
+using Xceed.Wpf.Toolkit;
+using Path = System.IO.Path;
+using IFile = SimHub.Plugins.PropertyFiles.IFile;
+using MessageBox = System.Windows.MessageBox;
+using UserControl = System.Windows.Controls.UserControl;
+namespace ZenmeLor.PluginSdk.MenuItems
+{
+    /// <summary>
+    /// Interaction logic for ZenmeLorPlugin_menuitem_teams_2024.xaml
+    /// </summary>
+    public partial class ZenmeLorPlugin_menuitem_teams_2024 : System.Windows.Controls.UserControl
+    {
+        
+        /// <summary>
+        /// Restores the Alpine defaults. Every assignment below raises the matching TextChanged or
+        /// SelectedColorChanged handler, because those handlers are wired when the row is built.
+        /// The logo boxes are set in the order observed, then normal, so their change handlers fire
+        /// in that order.
+        /// </summary>
+        private void ResetSettings_Alpine(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Alpine_TeamName.Text = "Alpine";
+            // The full name is reset to an empty string, not to the short name. Code that reads it
+            // must treat empty as a valid value.
+            FictionalTeam_F1_2024_Alpine_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Alpine_logoobserved.Text = "Alpine.png";
+            FictionalTeam_F1_2024_Alpine_logo.Text = "Alpine.png";
+            // Alpha 255 makes every default fully opaque. The observed colour repeats the primary
+            // one, so after a reset the two pickers match until the user changes one of them.
+            FictionalTeam_F1_2024_Alpine_TeamColor.SelectedColor = Color.FromArgb(255, 0x46, 0x7b, 0xd2);
+            FictionalTeam_F1_2024_Alpine_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x11, 0x2f, 0x55);
+            FictionalTeam_F1_2024_Alpine_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x7b, 0xd2);
+        }
+        /// <summary>
+        /// Restores the Aston Martin defaults, using the same field order and the same colour
+        /// layout as the other F1 resets.
+        /// </summary>
+        private void ResetSettings_AstonMartin(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_AstonMartin_TeamName.Text = "Aston Martin";
+            FictionalTeam_F1_2024_AstonMartin_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_AstonMartin_logoobserved.Text = "AstonMartin.png";
+            FictionalTeam_F1_2024_AstonMartin_logo.Text = "AstonMartin.png";
+            // The blue channel is written in decimal. 155 is 0x9b, so this equals the hex triple
+            // 0x33, 0xcf, 0x9b.
+            FictionalTeam_F1_2024_AstonMartin_TeamColor.SelectedColor = Color.FromArgb(255, 0x33, 0xcf, 155);
+            // Writing 0x0 for the red channel gives 0.
+            FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x0, 0x29, 0x26);
+            FictionalTeam_F1_2024_AstonMartin_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x33, 0xcf, 155);
+        }
+        /// <summary>
+        /// Restores the Ferrari defaults. The primary and observed colours are kept equal.
+        /// </summary>
+        private void ResetSettings_Ferrari(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Ferrari_TeamName.Text = "Ferrari";
+            FictionalTeam_F1_2024_Ferrari_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Ferrari_logoobserved.Text = "Ferrari.png";
+            FictionalTeam_F1_2024_Ferrari_logo.Text = "Ferrari.png";
+            FictionalTeam_F1_2024_Ferrari_TeamColor.SelectedColor = Color.FromArgb(255, 0xf1, 0x31, 0x2d);
+            FictionalTeam_F1_2024_Ferrari_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xe, 0xdb, 0xa9);
+            FictionalTeam_F1_2024_Ferrari_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xf1, 0x31, 0x2d);
+        }
+        /// <summary>
+        /// Restores the Haas defaults. The secondary colour is opaque black (0, 0, 0 with alpha
+        /// 255), not transparent.
+        /// </summary>
+        private void ResetSettings_Haas(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Haas_TeamName.Text = "Haas";
+            FictionalTeam_F1_2024_Haas_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Haas_logoobserved.Text = "Haas.png";
+            FictionalTeam_F1_2024_Haas_logo.Text = "Haas.png";
+            FictionalTeam_F1_2024_Haas_TeamColor.SelectedColor = Color.FromArgb(255, 0xb6, 0xba, 0xbf);
+            FictionalTeam_F1_2024_Haas_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x0, 0x0, 0x0);
+            FictionalTeam_F1_2024_Haas_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xb6, 0xba, 0xbf);
+        }
+        /// <summary>
+        /// Restores the McLaren defaults. The display name "McLaren" is spelled differently from
+        /// the field prefix "Mclaren". Lookups that go by display name must use the capital L.
+        /// </summary>
+        private void ResetSettings_Mclaren(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Mclaren_TeamName.Text = "McLaren";
+            FictionalTeam_F1_2024_Mclaren_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Mclaren_logoobserved.Text = "McLaren.png";
+            FictionalTeam_F1_2024_Mclaren_logo.Text = "McLaren.png";
+            FictionalTeam_F1_2024_Mclaren_TeamColor.SelectedColor = Color.FromArgb(255, 0xff, 0x80, 0x0);
+            // 0xf is 15, so this colour is 24, 22, 15.
+            FictionalTeam_F1_2024_Mclaren_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x18, 0x16, 0xf);
+            FictionalTeam_F1_2024_Mclaren_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xff, 0x80, 0x0);
+        }
+        /// <summary>
+        /// Restores the Mercedes defaults.
+        /// </summary>
+        private void ResetSettings_Mercedes(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Mercedes_TeamName.Text = "Mercedes";
+            FictionalTeam_F1_2024_Mercedes_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Mercedes_logoobserved.Text = "Mercedes.png";
+            FictionalTeam_F1_2024_Mercedes_logo.Text = "Mercedes.png";
+            FictionalTeam_F1_2024_Mercedes_TeamColor.SelectedColor = Color.FromArgb(255, 0x30, 0xd1, 0xbb);
+            // The red channel is written in decimal. 12 is 0x0c.
+            FictionalTeam_F1_2024_Mercedes_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 12, 0x2a, 0x25);
+            FictionalTeam_F1_2024_Mercedes_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x30, 0xd1, 0xbb);
+        }
+        /// <summary>
+        /// Restores the VCARB controls even though the method is named RB.
+        /// </summary>
+        private void ResetSettings_RB(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_VCARB_TeamName.Text = "VCARB";
+            FictionalTeam_F1_2024_VCARB_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_VCARB_logoobserved.Text = "VCARB.png";
+            FictionalTeam_F1_2024_VCARB_logo.Text = "VCARB.png";
+            // The primary colour is written in decimal, while the observed one below is written in
+            // hex. 70, 139, 201 equals 0x46, 0x8b, 0xc9, so both pickers end with the same colour.
+            FictionalTeam_F1_2024_VCARB_TeamColor.SelectedColor = Color.FromArgb(255, 70, 139, 201);
+            FictionalTeam_F1_2024_VCARB_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
+            FictionalTeam_F1_2024_VCARB_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+        }
+        /// <summary>
+        /// Restores the Red Bull defaults. The logo file name is "RedBullRacing.png", which is not
+        /// the field prefix, so the file must be named exactly this.
+        /// </summary>
+        private void ResetSettings_RedBull(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_RedBull_TeamName.Text = "Red Bull Racing";
+            FictionalTeam_F1_2024_RedBull_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_RedBull_logoobserved.Text = "RedBullRacing.png";
+            FictionalTeam_F1_2024_RedBull_logo.Text = "RedBullRacing.png";
+            // 70, 139, 201 in decimal equals the 0x46, 0x8b, 0xc9 used for the observed colour, so
+            // both pickers end equal.
+            FictionalTeam_F1_2024_RedBull_TeamColor.SelectedColor = Color.FromArgb(255, 70, 139, 201);
+            FictionalTeam_F1_2024_RedBull_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
+            FictionalTeam_F1_2024_RedBull_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+        }
+        /// <summary>
+        /// Restores the Sauber defaults. All three colours are the same values used by the VCARB
+        /// and Red Bull resets.
+        /// </summary>
+        private void ResetSettings_Sauber(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Sauber_TeamName.Text = "Sauber";
+            FictionalTeam_F1_2024_Sauber_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Sauber_logoobserved.Text = "Sauber.png";
+            FictionalTeam_F1_2024_Sauber_logo.Text = "Sauber.png";
+            FictionalTeam_F1_2024_Sauber_TeamColor.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+            FictionalTeam_F1_2024_Sauber_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
+            FictionalTeam_F1_2024_Sauber_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+        }
+        /// <summary>
+        /// Restores the Williams defaults.
+        /// </summary>
+        private void ResetSettings_Williams(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Williams_TeamName.Text = "Williams";
+            FictionalTeam_F1_2024_Williams_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Williams_logoobserved.Text = "Williams.png";
+            FictionalTeam_F1_2024_Williams_logo.Text = "Williams.png";
+            FictionalTeam_F1_2024_Williams_TeamColor.SelectedColor = Color.FromArgb(255, 0x21, 0xa3, 0xd4);
+            // A literal with a leading zero, such as 05, is plain decimal in C#, not octal. This
+            // colour is therefore 5, 20, 0x44 (68).
+            FictionalTeam_F1_2024_Williams_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 05, 20, 0x44);
+            FictionalTeam_F1_2024_Williams_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x21, 0xa3, 0xd4);
+
+
+        }
+
+
+        /// <summary>
+        /// F2 resets set the primary, secondary and observed colours to one identical value. Any
+        /// later difference between them comes only from user edits.
+        /// </summary>
+        private void ResetSettings_AIXRacing(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_AIXRacing_TeamName.Text = "AIX Racing";
+            FictionalTeam_F2_2024_AIXRacing_TeamNameFull.Text = "";
+            // The file name case ("Aixracing.png") differs from the display name. On a
+            // case-sensitive lookup the file must be named exactly this way.
+            FictionalTeam_F2_2024_AIXRacing_logoobserved.Text = "Aixracing.png";
+            FictionalTeam_F2_2024_AIXRacing_logo.Text = "Aixracing.png";
+            // Mixed notation: 0x1d, 0xfd and decimal 193 (0xc1).
+            FictionalTeam_F2_2024_AIXRacing_TeamColor.SelectedColor = Color.FromArgb(255, 0x1d, 0xfd, 193);
+            FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1d, 0xfd, 193);
+            FictionalTeam_F2_2024_AIXRacing_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x1d, 0xfd, 193);
+        }
+        /// <summary>
+        /// Restores the ART defaults. Every channel is written in decimal: 96, 111, 115.
+        /// </summary>
+        private void ResetSettings_ART(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_ART_TeamName.Text = "ART";
+            FictionalTeam_F2_2024_ART_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_ART_logoobserved.Text = "ART.png";
+            FictionalTeam_F2_2024_ART_logo.Text = "ART.png";
+            FictionalTeam_F2_2024_ART_TeamColor.SelectedColor = Color.FromArgb(255, 96, 111, 115);
+            FictionalTeam_F2_2024_ART_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 96, 111, 115);
+            FictionalTeam_F2_2024_ART_TeamColorObserved.SelectedColor = Color.FromArgb(255, 96, 111, 115);
+        }
+        /// <summary>
+        /// Restores Campos Racing. The display name adds "Racing" while the logo keeps the short
+        /// name.
+        /// </summary>
+        private void ResetSettings_Campos(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Campos_TeamName.Text = "Campos Racing";
+            FictionalTeam_F2_2024_Campos_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Campos_logoobserved.Text = "Campos.png";
+            FictionalTeam_F2_2024_Campos_logo.Text = "Campos.png";
+            FictionalTeam_F2_2024_Campos_TeamColor.SelectedColor = Color.FromArgb(255, 0x18, 0x1d, 0x26);
+            FictionalTeam_F2_2024_Campos_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x18, 0x1d, 0x26);
+            FictionalTeam_F2_2024_Campos_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x18, 0x1d, 0x26);
+        }
+        /// <summary>
+        /// Restores DAMS. 0x00 for green together with 255 for blue, all three pickers the same.
+        /// </summary>
+        private void ResetSettings_Dams(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Dams_TeamName.Text = "DAMS";
+            FictionalTeam_F2_2024_Dams_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Dams_logoobserved.Text = "Dams.png";
+            FictionalTeam_F2_2024_Dams_logo.Text = "Dams.png";
+            FictionalTeam_F2_2024_Dams_TeamColor.SelectedColor = Color.FromArgb(255, 0x4f, 0x00, 255);
+            FictionalTeam_F2_2024_Dams_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x4f, 0x00, 255);
+            FictionalTeam_F2_2024_Dams_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x4f, 0x00, 255);
+        }
+        /// <summary>
+        /// Restores Hitech. The logo file name does not follow the TeamName.png pattern used
+        /// elsewhere, so it has to be kept exactly as written.
+        /// </summary>
+        private void ResetSettings_Hitech(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Hitech_TeamName.Text = "Hitech";
+            FictionalTeam_F2_2024_Hitech_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Hitech_logoobserved.Text = "hitech-gp-new-logo_converted.png";
+            FictionalTeam_F2_2024_Hitech_logo.Text = "hitech-gp-new-logo_converted.png";
+            FictionalTeam_F2_2024_Hitech_TeamColor.SelectedColor = Color.FromArgb(255, 11, 151, 233);
+            FictionalTeam_F2_2024_Hitech_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 11, 151, 233);
+            FictionalTeam_F2_2024_Hitech_TeamColorObserved.SelectedColor = Color.FromArgb(255, 11, 151, 233);
+        }
+        /// <summary>
+        /// Restores Invicta, with one colour for all three pickers.
+        /// </summary>
+        private void ResetSettings_Invicta(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Invicta_TeamName.Text = "Invicta";
+            FictionalTeam_F2_2024_Invicta_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Invicta_logoobserved.Text = "Invicta.png";
+            FictionalTeam_F2_2024_Invicta_logo.Text = "Invicta.png";
+            FictionalTeam_F2_2024_Invicta_TeamColor.SelectedColor = Color.FromArgb(255, 0xf3, 0xf6, 0x32);
+            FictionalTeam_F2_2024_Invicta_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xf3, 0xf6, 0x32);
+            FictionalTeam_F2_2024_Invicta_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xf3, 0xf6, 0x32);
+        }
+        /// <summary>
+        /// Restores MP Motorsport. The logo file name is "MPmotorsport.png", with a lowercase m.
+        /// </summary>
+        private void ResetSettings_MPMotorsport(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_MPMotorsport_TeamName.Text = "MP Motorsport";
+            FictionalTeam_F2_2024_MPMotorsport_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_MPMotorsport_logoobserved.Text = "MPmotorsport.png";
+            FictionalTeam_F2_2024_MPMotorsport_logo.Text = "MPmotorsport.png";
+            FictionalTeam_F2_2024_MPMotorsport_TeamColor.SelectedColor = Color.FromArgb(255, 0x80, 0x5a, 0xba);
+            FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x80, 0x5a, 0xba);
+            FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x80, 0x5a, 0xba);
+        }
+        /// <summary>
+        /// Restores PREMA Racing. The logo file name is upper case, "PREMA.png".
+        /// </summary>
+        private void ResetSettings_Prema(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Prema_TeamName.Text = "PREMA Racing";
+            FictionalTeam_F2_2024_Prema_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Prema_logoobserved.Text = "PREMA.png";
+            FictionalTeam_F2_2024_Prema_logo.Text = "PREMA.png";
+            FictionalTeam_F2_2024_Prema_TeamColor.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
+            FictionalTeam_F2_2024_Prema_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
+            FictionalTeam_F2_2024_Prema_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
+        }
+        /// <summary>
+        /// Restores Rodin. Its three colours are the same values used by the Prema reset.
+        /// </summary>
+        private void ResetSettings_Rodin(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Rodin_TeamName.Text = "Rodin";
+            FictionalTeam_F2_2024_Rodin_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Rodin_logoobserved.Text = "Rodin.png";
+            FictionalTeam_F2_2024_Rodin_logo.Text = "Rodin.png";
+            FictionalTeam_F2_2024_Rodin_TeamColor.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
+            FictionalTeam_F2_2024_Rodin_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
+            FictionalTeam_F2_2024_Rodin_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
+        }
+        /// <summary>
+        /// Restores Trident, with one colour for all three pickers.
+        /// </summary>
+        private void ResetSettings_Trident(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_Trident_TeamName.Text = "Trident";
+            FictionalTeam_F2_2024_Trident_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_Trident_logoobserved.Text = "Trident.png";
+            FictionalTeam_F2_2024_Trident_logo.Text = "Trident.png";
+            FictionalTeam_F2_2024_Trident_TeamColor.SelectedColor = Color.FromArgb(255, 0xb7, 0xe5, 0x8b);
+            FictionalTeam_F2_2024_Trident_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xb7, 0xe5, 0x8b);
+            FictionalTeam_F2_2024_Trident_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xb7, 0xe5, 0x8b);
+        }
+        /// <summary>
+        /// Restores Van Amersfoort Racing, with one colour for all three pickers.
+        /// </summary>
+        private void ResetSettings_VanAmersfoortRacing(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName.Text = "Van Amersfoort Racing";
+            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull.Text = "";
+            FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved.Text = "VanAmersfoortRacing.png";
+            FictionalTeam_F2_2024_VanAmersfoortRacing_logo.Text = "VanAmersfoortRacing.png";
+            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor.SelectedColor = Color.FromArgb(255, 0xda, 0x4d, 0x91);
+            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xda, 0x4d, 0x91);
+            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xda, 0x4d, 0x91);
+        }
+
+        /// <summary>
+        /// These SelectedColorChanged handlers only cast the sender. The cast throws
+        /// InvalidCastException if the handler is attached to anything other than an Xceed
+        /// ColorPicker. AddTeamEditor only ever attaches them to ColorPickers. They also run
+        /// whenever a reset assigns SelectedColor, not only when the user edits a colour.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Alpine_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Alpine_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Alpine_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_AstonMartin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_AstonMartin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Ferrari_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Ferrari_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Ferrari_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Haas_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Haas_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Haas_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Mclaren_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Mclaren_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Mclaren_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Mercedes_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Mercedes_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Mercedes_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_VCARB_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_VCARB_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_VCARB_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_RedBull_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_RedBull_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_RedBull_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Sauber_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Sauber_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Sauber_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Williams_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Williams_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F1_2024_Williams_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_AIXRacing_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_AIXRacing_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Campos_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Campos_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Campos_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Dams_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Dams_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Dams_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Hitech_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Hitech_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Hitech_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Invicta_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Invicta_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Invicta_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_MPMotorsport_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Prema_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Prema_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Prema_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Rodin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Rodin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Rodin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Trident_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Trident_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_Trident_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        {
+            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+        }
+
+        /// <summary>
+        /// Creates one horizontal row per team, stacked in call order, so the on-screen order of
+        /// teams is the order of the calls below. Every control field a reset handler or a change
+        /// handler touches is assigned here through the out parameters. A reset handler that runs
+        /// before this method has run would find those fields null and throw.
+        /// </summary>
+        private System.Windows.Controls.StackPanel BuildTeamEditors()
+        {
+            var host = new System.Windows.Controls.StackPanel();
+
+            // Each call passes the fields and handlers of one team only. A field from one team
+            // paired with a handler from another would make that team's Reset button or pickers
+            // act on the wrong controls, and the compiler would not catch it because all rows
+            // share the same types.
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Alpine_TeamName, FictionalTeam_F1_2024_Alpine_TeamNameChanged,
+                out FictionalTeam_F1_2024_Alpine_TeamNameFull, FictionalTeam_F1_2024_Alpine_TeamNameFullChanged,
+                ResetSettings_Alpine,
+                out FictionalTeam_F1_2024_Alpine_TeamColor, FictionalTeam_F1_2024_Alpine_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Alpine_TeamColorSecondary, FictionalTeam_F1_2024_Alpine_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Alpine_TeamColorObserved, FictionalTeam_F1_2024_Alpine_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Alpine_logo, FictionalTeam_F1_2024_Alpine_logoChanged, FictionalTeam_F1_2024_Alpine_logo_Click,
+                out FictionalTeam_F1_2024_Alpine_logoobserved, FictionalTeam_F1_2024_Alpine_logoobservedChanged, FictionalTeam_F1_2024_Alpine_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_AstonMartin_TeamName, FictionalTeam_F1_2024_AstonMartin_TeamNameChanged,
+                out FictionalTeam_F1_2024_AstonMartin_TeamNameFull, FictionalTeam_F1_2024_AstonMartin_TeamNameFullChanged,
+                ResetSettings_AstonMartin,
+                out FictionalTeam_F1_2024_AstonMartin_TeamColor, FictionalTeam_F1_2024_AstonMartin_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary, FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_AstonMartin_TeamColorObserved, FictionalTeam_F1_2024_AstonMartin_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_AstonMartin_logo, FictionalTeam_F1_2024_AstonMartin_logoChanged, FictionalTeam_F1_2024_AstonMartin_logo_Click,
+                out FictionalTeam_F1_2024_AstonMartin_logoobserved, FictionalTeam_F1_2024_AstonMartin_logoobservedChanged, FictionalTeam_F1_2024_AstonMartin_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Ferrari_TeamName, FictionalTeam_F1_2024_Ferrari_TeamNameChanged,
+                out FictionalTeam_F1_2024_Ferrari_TeamNameFull, FictionalTeam_F1_2024_Ferrari_TeamNameFullChanged,
+                ResetSettings_Ferrari,
+                out FictionalTeam_F1_2024_Ferrari_TeamColor, FictionalTeam_F1_2024_Ferrari_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Ferrari_TeamColorSecondary, FictionalTeam_F1_2024_Ferrari_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Ferrari_TeamColorObserved, FictionalTeam_F1_2024_Ferrari_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Ferrari_logo, FictionalTeam_F1_2024_Ferrari_logoChanged, FictionalTeam_F1_2024_Ferrari_logo_Click,
+                out FictionalTeam_F1_2024_Ferrari_logoobserved, FictionalTeam_F1_2024_Ferrari_logoobservedChanged, FictionalTeam_F1_2024_Ferrari_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Haas_TeamName, FictionalTeam_F1_2024_Haas_TeamNameChanged,
+                out FictionalTeam_F1_2024_Haas_TeamNameFull, FictionalTeam_F1_2024_Haas_TeamNameFullChanged,
+                ResetSettings_Haas,
+                out FictionalTeam_F1_2024_Haas_TeamColor, FictionalTeam_F1_2024_Haas_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Haas_TeamColorSecondary, FictionalTeam_F1_2024_Haas_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Haas_TeamColorObserved, FictionalTeam_F1_2024_Haas_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Haas_logo, FictionalTeam_F1_2024_Haas_logoChanged, FictionalTeam_F1_2024_Haas_logo_Click,
+                out FictionalTeam_F1_2024_Haas_logoobserved, FictionalTeam_F1_2024_Haas_logoobservedChanged, FictionalTeam_F1_2024_Haas_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Mclaren_TeamName, FictionalTeam_F1_2024_Mclaren_TeamNameChanged,
+                out FictionalTeam_F1_2024_Mclaren_TeamNameFull, FictionalTeam_F1_2024_Mclaren_TeamNameFullChanged,
+                ResetSettings_Mclaren,
+                out FictionalTeam_F1_2024_Mclaren_TeamColor, FictionalTeam_F1_2024_Mclaren_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Mclaren_TeamColorSecondary, FictionalTeam_F1_2024_Mclaren_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Mclaren_TeamColorObserved, FictionalTeam_F1_2024_Mclaren_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Mclaren_logo, FictionalTeam_F1_2024_Mclaren_logoChanged, FictionalTeam_F1_2024_Mclaren_logo_Click,
+                out FictionalTeam_F1_2024_Mclaren_logoobserved, FictionalTeam_F1_2024_Mclaren_logoobservedChanged, FictionalTeam_F1_2024_Mclaren_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Mercedes_TeamName, FictionalTeam_F1_2024_Mercedes_TeamNameChanged,
+                out FictionalTeam_F1_2024_Mercedes_TeamNameFull, FictionalTeam_F1_2024_Mercedes_TeamNameFullChanged,
+                ResetSettings_Mercedes,
+                out FictionalTeam_F1_2024_Mercedes_TeamColor, FictionalTeam_F1_2024_Mercedes_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Mercedes_TeamColorSecondary, FictionalTeam_F1_2024_Mercedes_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Mercedes_TeamColorObserved, FictionalTeam_F1_2024_Mercedes_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Mercedes_logo, FictionalTeam_F1_2024_Mercedes_logoChanged, FictionalTeam_F1_2024_Mercedes_logo_Click,
+                out FictionalTeam_F1_2024_Mercedes_logoobserved, FictionalTeam_F1_2024_Mercedes_logoobservedChanged, FictionalTeam_F1_2024_Mercedes_logoobserved_Click);
+
+            // The VCARB controls are reset by ResetSettings_RB. The handler name does not follow
+            // the team prefix used by the other rows.
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_VCARB_TeamName, FictionalTeam_F1_2024_VCARB_TeamNameChanged,
+                out FictionalTeam_F1_2024_VCARB_TeamNameFull, FictionalTeam_F1_2024_VCARB_TeamNameFullChanged,
+                ResetSettings_RB,
+                out FictionalTeam_F1_2024_VCARB_TeamColor, FictionalTeam_F1_2024_VCARB_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_VCARB_TeamColorSecondary, FictionalTeam_F1_2024_VCARB_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_VCARB_TeamColorObserved, FictionalTeam_F1_2024_VCARB_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_VCARB_logo, FictionalTeam_F1_2024_VCARB_logoChanged, FictionalTeam_F1_2024_VCARB_logo_Click,
+                out FictionalTeam_F1_2024_VCARB_logoobserved, FictionalTeam_F1_2024_VCARB_logoobservedChanged, FictionalTeam_F1_2024_VCARB_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_RedBull_TeamName, FictionalTeam_F1_2024_RedBull_TeamNameChanged,
+                out FictionalTeam_F1_2024_RedBull_TeamNameFull, FictionalTeam_F1_2024_RedBull_TeamNameFullChanged,
+                ResetSettings_RedBull,
+                out FictionalTeam_F1_2024_RedBull_TeamColor, FictionalTeam_F1_2024_RedBull_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_RedBull_TeamColorSecondary, FictionalTeam_F1_2024_RedBull_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_RedBull_TeamColorObserved, FictionalTeam_F1_2024_RedBull_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_RedBull_logo, FictionalTeam_F1_2024_RedBull_logoChanged, FictionalTeam_F1_2024_RedBull_logo_Click,
+                out FictionalTeam_F1_2024_RedBull_logoobserved, FictionalTeam_F1_2024_RedBull_logoobservedChanged, FictionalTeam_F1_2024_RedBull_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Sauber_TeamName, FictionalTeam_F1_2024_Sauber_TeamNameChanged,
+                out FictionalTeam_F1_2024_Sauber_TeamNameFull, FictionalTeam_F1_2024_Sauber_TeamNameFullChanged,
+                ResetSettings_Sauber,
+                out FictionalTeam_F1_2024_Sauber_TeamColor, FictionalTeam_F1_2024_Sauber_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Sauber_TeamColorSecondary, FictionalTeam_F1_2024_Sauber_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Sauber_TeamColorObserved, FictionalTeam_F1_2024_Sauber_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Sauber_logo, FictionalTeam_F1_2024_Sauber_logoChanged, FictionalTeam_F1_2024_Sauber_logo_Click,
+                out FictionalTeam_F1_2024_Sauber_logoobserved, FictionalTeam_F1_2024_Sauber_logoobservedChanged, FictionalTeam_F1_2024_Sauber_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F1_2024_Williams_TeamName, FictionalTeam_F1_2024_Williams_TeamNameChanged,
+                out FictionalTeam_F1_2024_Williams_TeamNameFull, FictionalTeam_F1_2024_Williams_TeamNameFullChanged,
+                ResetSettings_Williams,
+                out FictionalTeam_F1_2024_Williams_TeamColor, FictionalTeam_F1_2024_Williams_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Williams_TeamColorSecondary, FictionalTeam_F1_2024_Williams_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Williams_TeamColorObserved, FictionalTeam_F1_2024_Williams_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F1_2024_Williams_logo, FictionalTeam_F1_2024_Williams_logoChanged, FictionalTeam_F1_2024_Williams_logo_Click,
+                out FictionalTeam_F1_2024_Williams_logoobserved, FictionalTeam_F1_2024_Williams_logoobservedChanged, FictionalTeam_F1_2024_Williams_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_AIXRacing_TeamName, FictionalTeam_F2_2024_AIXRacing_TeamNameChanged,
+                out FictionalTeam_F2_2024_AIXRacing_TeamNameFull, FictionalTeam_F2_2024_AIXRacing_TeamNameFullChanged,
+                ResetSettings_AIXRacing,
+                out FictionalTeam_F2_2024_AIXRacing_TeamColor, FictionalTeam_F2_2024_AIXRacing_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary, FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_AIXRacing_TeamColorObserved, FictionalTeam_F2_2024_AIXRacing_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_AIXRacing_logo, FictionalTeam_F2_2024_AIXRacing_logoChanged, FictionalTeam_F2_2024_AIXRacing_logo_Click,
+                out FictionalTeam_F2_2024_AIXRacing_logoobserved, FictionalTeam_F2_2024_AIXRacing_logoobservedChanged, FictionalTeam_F2_2024_AIXRacing_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_ART_TeamName, FictionalTeam_F2_2024_ART_TeamNameChanged,
+                out FictionalTeam_F2_2024_ART_TeamNameFull, FictionalTeam_F2_2024_ART_TeamNameFullChanged,
+                ResetSettings_ART,
+                out FictionalTeam_F2_2024_ART_TeamColor, FictionalTeam_F2_2024_ART_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_ART_TeamColorSecondary, FictionalTeam_F2_2024_ART_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_ART_TeamColorObserved, FictionalTeam_F2_2024_ART_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_ART_logo, FictionalTeam_F2_2024_ART_logoChanged, FictionalTeam_F2_2024_ART_logo_Click,
+                out FictionalTeam_F2_2024_ART_logoobserved, FictionalTeam_F2_2024_ART_logoobservedChanged, FictionalTeam_F2_2024_ART_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Campos_TeamName, FictionalTeam_F2_2024_Campos_TeamNameChanged,
+                out FictionalTeam_F2_2024_Campos_TeamNameFull, FictionalTeam_F2_2024_Campos_TeamNameFullChanged,
+                ResetSettings_Campos,
+                out FictionalTeam_F2_2024_Campos_TeamColor, FictionalTeam_F2_2024_Campos_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Campos_TeamColorSecondary, FictionalTeam_F2_2024_Campos_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Campos_TeamColorObserved, FictionalTeam_F2_2024_Campos_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Campos_logo, FictionalTeam_F2_2024_Campos_logoChanged, FictionalTeam_F2_2024_Campos_logo_Click,
+                out FictionalTeam_F2_2024_Campos_logoobserved, FictionalTeam_F2_2024_Campos_logoobservedChanged, FictionalTeam_F2_2024_Campos_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Dams_TeamName, FictionalTeam_F2_2024_Dams_TeamNameChanged,
+                out FictionalTeam_F2_2024_Dams_TeamNameFull, FictionalTeam_F2_2024_Dams_TeamNameFullChanged,
+                ResetSettings_Dams,
+                out FictionalTeam_F2_2024_Dams_TeamColor, FictionalTeam_F2_2024_Dams_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Dams_TeamColorSecondary, FictionalTeam_F2_2024_Dams_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Dams_TeamColorObserved, FictionalTeam_F2_2024_Dams_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Dams_logo, FictionalTeam_F2_2024_Dams_logoChanged, FictionalTeam_F2_2024_Dams_logo_Click,
+                out FictionalTeam_F2_2024_Dams_logoobserved, FictionalTeam_F2_2024_Dams_logoobservedChanged, FictionalTeam_F2_2024_Dams_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Hitech_TeamName, FictionalTeam_F2_2024_Hitech_TeamNameChanged,
+                out FictionalTeam_F2_2024_Hitech_TeamNameFull, FictionalTeam_F2_2024_Hitech_TeamNameFullChanged,
+                ResetSettings_Hitech,
+                out FictionalTeam_F2_2024_Hitech_TeamColor, FictionalTeam_F2_2024_Hitech_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Hitech_TeamColorSecondary, FictionalTeam_F2_2024_Hitech_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Hitech_TeamColorObserved, FictionalTeam_F2_2024_Hitech_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Hitech_logo, FictionalTeam_F2_2024_Hitech_logoChanged, FictionalTeam_F2_2024_Hitech_logo_Click,
+                out FictionalTeam_F2_2024_Hitech_logoobserved, FictionalTeam_F2_2024_Hitech_logoobservedChanged, FictionalTeam_F2_2024_Hitech_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Invicta_TeamName, FictionalTeam_F2_2024_Invicta_TeamNameChanged,
+                out FictionalTeam_F2_2024_Invicta_TeamNameFull, FictionalTeam_F2_2024_Invicta_TeamNameFullChanged,
+                ResetSettings_Invicta,
+                out FictionalTeam_F2_2024_Invicta_TeamColor, FictionalTeam_F2_2024_Invicta_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Invicta_TeamColorSecondary, FictionalTeam_F2_2024_Invicta_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Invicta_TeamColorObserved, FictionalTeam_F2_2024_Invicta_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Invicta_logo, FictionalTeam_F2_2024_Invicta_logoChanged, FictionalTeam_F2_2024_Invicta_logo_Click,
+                out FictionalTeam_F2_2024_Invicta_logoobserved, FictionalTeam_F2_2024_Invicta_logoobservedChanged, FictionalTeam_F2_2024_Invicta_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_MPMotorsport_TeamName, FictionalTeam_F2_2024_MPMotorsport_TeamNameChanged,
+                out FictionalTeam_F2_2024_MPMotorsport_TeamNameFull, FictionalTeam_F2_2024_MPMotorsport_TeamNameFullChanged,
+                ResetSettings_MPMotorsport,
+                out FictionalTeam_F2_2024_MPMotorsport_TeamColor, FictionalTeam_F2_2024_MPMotorsport_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary, FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved, FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_MPMotorsport_logo, FictionalTeam_F2_2024_MPMotorsport_logoChanged, FictionalTeam_F2_2024_MPMotorsport_logo_Click,
+                out FictionalTeam_F2_2024_MPMotorsport_logoobserved, FictionalTeam_F2_2024_MPMotorsport_logoobservedChanged, FictionalTeam_F2_2024_MPMotorsport_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Prema_TeamName, FictionalTeam_F2_2024_Prema_TeamNameChanged,
+                out FictionalTeam_F2_2024_Prema_TeamNameFull, FictionalTeam_F2_2024_Prema_TeamNameFullChanged,
+                ResetSettings_Prema,
+                out FictionalTeam_F2_2024_Prema_TeamColor, FictionalTeam_F2_2024_Prema_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Prema_TeamColorSecondary, FictionalTeam_F2_2024_Prema_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Prema_TeamColorObserved, FictionalTeam_F2_2024_Prema_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Prema_logo, FictionalTeam_F2_2024_Prema_logoChanged, FictionalTeam_F2_2024_Prema_logo_Click,
+                out FictionalTeam_F2_2024_Prema_logoobserved, FictionalTeam_F2_2024_Prema_logoobservedChanged, FictionalTeam_F2_2024_Prema_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Rodin_TeamName, FictionalTeam_F2_2024_Rodin_TeamNameChanged,
+                out FictionalTeam_F2_2024_Rodin_TeamNameFull, FictionalTeam_F2_2024_Rodin_TeamNameFullChanged,
+                ResetSettings_Rodin,
+                out FictionalTeam_F2_2024_Rodin_TeamColor, FictionalTeam_F2_2024_Rodin_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Rodin_TeamColorSecondary, FictionalTeam_F2_2024_Rodin_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Rodin_TeamColorObserved, FictionalTeam_F2_2024_Rodin_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Rodin_logo, FictionalTeam_F2_2024_Rodin_logoChanged, FictionalTeam_F2_2024_Rodin_logo_Click,
+                out FictionalTeam_F2_2024_Rodin_logoobserved, FictionalTeam_F2_2024_Rodin_logoobservedChanged, FictionalTeam_F2_2024_Rodin_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_Trident_TeamName, FictionalTeam_F2_2024_Trident_TeamNameChanged,
+                out FictionalTeam_F2_2024_Trident_TeamNameFull, FictionalTeam_F2_2024_Trident_TeamNameFullChanged,
+                ResetSettings_Trident,
+                out FictionalTeam_F2_2024_Trident_TeamColor, FictionalTeam_F2_2024_Trident_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Trident_TeamColorSecondary, FictionalTeam_F2_2024_Trident_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Trident_TeamColorObserved, FictionalTeam_F2_2024_Trident_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_Trident_logo, FictionalTeam_F2_2024_Trident_logoChanged, FictionalTeam_F2_2024_Trident_logo_Click,
+                out FictionalTeam_F2_2024_Trident_logoobserved, FictionalTeam_F2_2024_Trident_logoobservedChanged, FictionalTeam_F2_2024_Trident_logoobserved_Click);
+
+            AddTeamEditor(host,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameChanged,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFullChanged,
+                ResetSettings_VanAmersfoortRacing,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor_SelectedColorChanged,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary_SelectedColorChanged,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved_SelectedColorChanged,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_logo, FictionalTeam_F2_2024_VanAmersfoortRacing_logoChanged, FictionalTeam_F2_2024_VanAmersfoortRacing_logo_Click,
+                out FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved, FictionalTeam_F2_2024_VanAmersfoortRacing_logoobservedChanged, FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved_Click);
+
+            // The panel is returned unattached. The caller decides where it goes in the visual
+            // tree, and the Loaded handlers wired below only run once it is shown.
+            return host;
+        }
+
+        /// <summary>
+        /// Builds one team row and hands the new controls back through the out parameters, so the
+        /// caller's fields point at exactly the controls that are on screen. Each handler is
+        /// subscribed before its control is added and before any value is set. That means later
+        /// programmatic changes, such as a reset, also raise the matching change handler.
+        /// </summary>
+        private void AddTeamEditor(System.Windows.Controls.Panel host,
+            out System.Windows.Controls.TextBox teamName, TextChangedEventHandler teamNameChanged,
+            out System.Windows.Controls.TextBox teamNameFull, TextChangedEventHandler teamNameFullChanged,
+            RoutedEventHandler resetClick,
+            out Xceed.Wpf.Toolkit.ColorPicker teamColor, RoutedPropertyChangedEventHandler<System.Windows.Media.Color?> teamColorChanged,
+            out Xceed.Wpf.Toolkit.ColorPicker teamColorSecondary, RoutedPropertyChangedEventHandler<System.Windows.Media.Color?> teamColorSecondaryChanged,
+            out Xceed.Wpf.Toolkit.ColorPicker teamColorObserved, RoutedPropertyChangedEventHandler<System.Windows.Media.Color?> teamColorObservedChanged,
+            out System.Windows.Controls.TextBox logo, TextChangedEventHandler logoChanged, MouseButtonEventHandler logoClick,
+            out System.Windows.Controls.TextBox logoObserved, TextChangedEventHandler logoObservedChanged, MouseButtonEventHandler logoObservedClick)
+        {
+            // Horizontal, so the children appear left to right in the order they are added: short
+            // name, full name, Reset, the three colours, then the two logo boxes.
+            var row = new System.Windows.Controls.StackPanel { Orientation = System.Windows.Controls.Orientation.Horizontal };
+
+            // The TextBox starts with empty text and no value is assigned here. What the user sees
+            // comes from later code, such as UserControl_Loaded or a reset.
+            teamName = new System.Windows.Controls.TextBox();
+            teamName.TextChanged += teamNameChanged;
+            // UserControl_Loaded is attached to each name box, not just once for the control. It
+            // therefore runs once per box each time that box is loaded, which can happen again if
+            // the row is removed and re-added to the visual tree.
+            teamName.Loaded += UserControl_Loaded;
+            row.Children.Add(teamName);
+
+            teamNameFull = new System.Windows.Controls.TextBox();
+            teamNameFull.TextChanged += teamNameFullChanged;
+            teamNameFull.Loaded += UserControl_Loaded;
+            row.Children.Add(teamNameFull);
+
+            // The Reset button holds no state of its own. It only calls the team-specific
+            // ResetSettings_ handler passed in by the caller.
+            var resetButton = new System.Windows.Controls.Button { Content = "Reset" };
+            resetButton.Click += resetClick;
+            row.Children.Add(resetButton);
+
+            // The picker starts with no selected colour (SelectedColor is a nullable Color), so
+            // handlers must allow a null NewValue until something sets it.
+            teamColor = new Xceed.Wpf.Toolkit.ColorPicker();
+            teamColor.SelectedColorChanged += teamColorChanged;
+            row.Children.Add(teamColor);
+
+            teamColorSecondary = new Xceed.Wpf.Toolkit.ColorPicker();
+            teamColorSecondary.SelectedColorChanged += teamColorSecondaryChanged;
+            row.Children.Add(teamColorSecondary);
+
+            teamColorObserved = new Xceed.Wpf.Toolkit.ColorPicker();
+            teamColorObserved.SelectedColorChanged += teamColorObservedChanged;
+            row.Children.Add(teamColorObserved);
+
+            // PreviewMouseDown is a tunnelling event. The click handler runs before the TextBox
+            // itself processes the mouse press, so the handler sees the click even though the box
+            // would normally take focus first.
+            logo = new System.Windows.Controls.TextBox();
+            logo.TextChanged += logoChanged;
+            logo.PreviewMouseDown += logoClick;
+            row.Children.Add(logo);
+
+            logoObserved = new System.Windows.Controls.TextBox();
+            logoObserved.TextChanged += logoObservedChanged;
+            logoObserved.PreviewMouseDown += logoObservedClick;
+            row.Children.Add(logoObserved);
+
+            // The row is added to the host only after all its children are in place, so the host
+            // never holds a partly built row.
+            host.Children.Add(row);
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using CodemastersReader.F12025.Packets;
+using GameReaderCommon;
+using SimHub.Plugins;
+
+
+namespace ZenmeLor.PluginSdk.games.f125
+{
+    class RR_F125_CurrentDriver_CarSetup
+    {
+    }
+}
