@@ -2,7 +2,6 @@ using log4net;
 using Newtonsoft.Json;
 using SimHub.Plugins;
 using SimHub.Plugins.Styles;
-using SimHub.Plugins.OutputPlugins.GraphicalDash.Behaviors.DoubleText.Imp;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Net.Http;

@@ -1,4 +1,3 @@
-using ZenmeLor.PluginSdk.Settings;
 using SimHub.Plugins;
 using System;
 using System.Windows;

@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using Xceed.Wpf.Toolkit;
-using ZenmeLor.PluginSdk.Services;
 
 using Newtonsoft.Json;
 using Microsoft.Win32;

@@ -1,5 +1,4 @@
 using ZenmeLor.PluginSdk.api;
-using ZenmeLorPluginSdk;
 using System;
 using System.ComponentModel;
 using System.Diagnostics;

@@ -3,8 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using Newtonsoft.Json;
 using System.IO.Compression;
-using static ZenmeLor.PluginSdk.ZenmeLorPlugin_menuitem_flareSettings;
-using static ZenmeLor.PluginSdk.ZenmeLorPlugin_menuitem_flareSettings.TireRPM_Settings;
 using System.Windows.Threading;
 
 namespace ZenmeLor.PluginSdk.MenuItems

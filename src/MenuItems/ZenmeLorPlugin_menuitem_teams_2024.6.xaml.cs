@@ -5,11 +5,9 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Media3D;
 using System.Windows.Shapes;
-using TargetIsolated;
 using System.Windows.Controls;
 using Xceed.Wpf.Toolkit;
 using Path = System.IO.Path;
-using IFile = SimHub.Plugins.PropertyFiles.IFile;
 using MessageBox = System.Windows.MessageBox;
 using UserControl = System.Windows.Controls.UserControl;
 namespace ZenmeLor.PluginSdk.MenuItems

@@ -1,9 +1,7 @@
-using ZenmeLor.PluginSdk.Properties;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using Newtonsoft.Json;
-using WindowsFormsApp1;
 using Application = System.Windows.Application;
 using Color = System.Windows.Media.Color;
 using MessageBox = System.Windows.MessageBox;

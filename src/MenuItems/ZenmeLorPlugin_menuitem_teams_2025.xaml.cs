@@ -1,5 +1,4 @@
 using ZenmeLor.PluginSdk;
-using ZenmeLor.PluginSdk.Helpers;
 using ZenmeLor.PluginSdk.MenuItems;
 using System.Net.Http;
 using System.Net.Http.Headers;

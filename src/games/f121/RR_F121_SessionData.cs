@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using GameReaderCommon;
 using Newtonsoft.Json;
 using SimHub.Plugins;
-using static ZenmeLor.PluginSdk.ZenmeLor;
 
 namespace ZenmeLor.PluginSdk.games.f121
 {

@@ -1,6 +1,5 @@
 using GameReaderCommon;
 using log4net;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
 using Newtonsoft.Json;
 

@@ -1,6 +1,5 @@
 using GameReaderCommon;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
 using System.Windows;
 using System.Windows.Media.Effects;

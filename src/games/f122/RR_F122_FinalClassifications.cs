@@ -1,6 +1,5 @@
 using GameReaderCommon;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 
 namespace ZenmeLor.PluginSdk.games.f122
 {

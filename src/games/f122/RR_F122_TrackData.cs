@@ -1,11 +1,7 @@
 using GameReaderCommon;
 using log4net;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
-using static ZenmeLor.PluginSdk.CarModifier;
-using static ZenmeLor.PluginSdk.RR_SDK_Files_and_Names;
-using static ZenmeLor.PluginSdk.RR_SDK_MathsUtils;
 
 namespace ZenmeLor.PluginSdk.games.f122
 {

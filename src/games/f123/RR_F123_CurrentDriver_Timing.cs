@@ -1,9 +1,6 @@
 using GameReaderCommon;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
-using static ZenmeLor.PluginSdk.CarModifier;
-using static ZenmeLor.PluginSdk.RR_SDK_Files_and_Names;
 
 namespace ZenmeLor.PluginSdk.games.f123
 {

@@ -1,10 +1,8 @@
 using GameReaderCommon;
 using log4net;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
 using System;
-using static ZenmeLor.PluginSdk.CarModifier;
 
 
 

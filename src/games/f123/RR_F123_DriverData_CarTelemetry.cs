@@ -1,12 +1,9 @@
 using GameReaderCommon;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Media.Effects;
-using static ZenmeLor.PluginSdk.CarModifier;
-using static ZenmeLor.PluginSdk.RR_SDK_Files_and_Names;
 
 namespace ZenmeLor.PluginSdk.games.f123
 {

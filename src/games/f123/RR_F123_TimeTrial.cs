@@ -1,7 +1,6 @@
 using GameReaderCommon;
 using log4net;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
 using System;
 

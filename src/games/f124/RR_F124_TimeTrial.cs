@@ -1,9 +1,7 @@
 using GameReaderCommon;
 using log4net;
 using Newtonsoft.Json;
-using ZenmeLor.PluginSdk.json;
 using SimHub.Plugins;
-using static ZenmeLor.PluginSdk.CarModifier;
 
 namespace ZenmeLor.PluginSdk.games.f124
 {

@@ -1,7 +1,5 @@
 using GameReaderCommon;
 using SimHub.Plugins;
-using GTReader;
-using GTReader.Packets3;
 
 namespace ZenmeLor.PluginSdk.games.gt7
 {

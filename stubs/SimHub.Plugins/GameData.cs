@@ -1,0 +1,36 @@
+// Stand-in for SimHub's game readers (GameReaderCommon and the Codemasters F1 packets): the
+// game data that SimHub hands to each DataUpdate, with the members the plug-in reads.
+using System.Collections.Generic;
+
+namespace GameReaderCommon
+{
+    public class GameData
+    {
+        public string GameName { get; set; }
+        public StatusDataBase NewData { get; set; }
+    }
+
+    public class StatusDataBase
+    {
+        public object RawData { get; set; }
+        public int OpponentsCount { get; set; }
+        public Dictionary<string, object> ExtraProperties { get; set; } = new Dictionary<string, object>();
+
+        public object GetRawDataObject() => RawData;
+    }
+}
+
+namespace CodemastersReader.F12023.Packets
+{
+    public class F12023TelemetryContainerEx { public bool RaceControlDRSEnabled { get; set; } }
+}
+
+namespace CodemastersReader.F12024.Packets
+{
+    public class F12024TelemetryContainerEx { public bool RaceControlDRSEnabled { get; set; } }
+}
+
+namespace CodemastersReader.F12025.Packets
+{
+    public class F12025TelemetryContainerEx { public bool RaceControlDRSEnabled { get; set; } }
+}
