@@ -241,7 +241,6 @@ namespace ZenmeLor.PluginSdk
         internal static long SessionData_Timing_Fastest_Sector3_Previous_TimeinMS;
         internal static long SessionData_Timing_Fastest_Sector3_TimeinMS;
         internal static long[] Timing_Minisectors_TimesInLap_MS = new long[0];
-        internal static string VersionText = "";
         internal static long ZenmeLorTimerFeatureAnimation10Seconds500Pixels;
         internal static long ZenmeLorTimerFeatureAnimation15Seconds1000Pixels;
         internal static long ZenmeLorTimerFeatureBlink10Seconds;

@@ -45,6 +45,13 @@ namespace ZenmeLor.PluginSdk {
 
         internal static event Action PluginUpdateAvailabilityChanged;
 
+        internal static bool PackadgesUpdateAvailable;
+        internal static bool PluginUpdateAvailable;
+        private static bool _bgStarted;
+
+        // Set by the host; PluginUpdater calls it after the DLL swap.
+        internal static Action RequestSimHubExit;
+
         internal static UpdateStatus PluginStatus = UpdateStatus.Unknown;
         internal static UpdateStatus FontsStatus = UpdateStatus.Unknown;
         internal static UpdateStatus FreePackadgeStatus = UpdateStatus.Unknown;
@@ -325,6 +332,9 @@ namespace ZenmeLor.PluginSdk {
         {
             return System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName) ?? "", "DashFonts");
         }
+
+        internal static string RemoteManifestUrl = "https://updates.example/zenmelor/manifest.json";
+        internal static readonly string VersionText = typeof(ZenmeLorPlugin).Assembly.GetName().Version.ToString(3);
 
         /// <summary>
         /// Downloads and parses the remote version file, making at most two attempts. Returns null

@@ -186,7 +186,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
             try
             {
                 await ZenmeLorPlugin.FreePackadgeUpdater.InstallOrUpdateAsync(
-                    ZenmeLorPlugin.GetTemplatesRoot(), showNotPurchasedInfo: false);
+                    ZenmeLorPlugin.GetTemplatesRoot(), removeOthers: false);
             }
             catch (Exception ex)
             {
@@ -281,7 +281,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
             {
                 // Fonts install under GetFontsRoot(). Every content pack installs under
                 // GetTemplatesRoot().
-                await ZenmeLorPlugin.FontsUpdater.InstallOrUpdateAsync(GetFontsRoot(), showNotPurchasedInfo: false);
+                await ZenmeLorPlugin.FontsUpdater.InstallOrUpdateAsync(GetFontsRoot(), removeOthers: false);
             }
             catch (Exception ex)
             {
@@ -371,7 +371,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
             try
             {
                 await ZenmeLorPlugin.CockpitsUpdater.InstallOrUpdateAsync(
-                    ZenmeLorPlugin.GetTemplatesRoot(), showNotPurchasedInfo: false);
+                    ZenmeLorPlugin.GetTemplatesRoot(), removeOthers: false);
             }
             catch (Exception ex)
             {
@@ -461,7 +461,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
             try
             {
                 await ZenmeLorPlugin.OverlaysUpdater.InstallOrUpdateAsync(
-                    ZenmeLorPlugin.GetTemplatesRoot(), showNotPurchasedInfo: false);
+                    ZenmeLorPlugin.GetTemplatesRoot(), removeOthers: false);
             }
             catch (Exception ex)
             {
@@ -551,7 +551,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
             try
             {
                 await ZenmeLorPlugin.LeaderboardsUpdater.InstallOrUpdateAsync(
-                    ZenmeLorPlugin.GetTemplatesRoot(), showNotPurchasedInfo: false);
+                    ZenmeLorPlugin.GetTemplatesRoot(), removeOthers: false);
             }
             catch (Exception ex)
             {
@@ -640,7 +640,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
             try
             {
                 await ZenmeLorPlugin.FullPackadgeUpdater.InstallOrUpdateAsync(
-                    ZenmeLorPlugin.GetTemplatesRoot(), showNotPurchasedInfo: false);
+                    ZenmeLorPlugin.GetTemplatesRoot(), removeOthers: false);
             }
             catch (Exception ex)
             {
