@@ -49,7 +49,7 @@ namespace ZenmeLor.PluginSdk {
         internal static bool PluginUpdateAvailable;
         private static bool _bgStarted;
 
-        // Set by the host; PluginUpdater calls it after the DLL swap.
+        // PluginUpdater calls it after the DLL swap; nothing assigns it yet.
         internal static Action RequestSimHubExit;
 
         internal static UpdateStatus PluginStatus = UpdateStatus.Unknown;
