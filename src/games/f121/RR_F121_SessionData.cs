@@ -84,8 +84,6 @@ namespace ZenmeLor.PluginSdk.games.f121
         {
             if (ZenmeLorPlugin.SessionData_Timing_FastestSector1_CarID > 0)
             {
-                ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_Previous_TimeinMS = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_TimeinMS;
-
                 if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_TimeinMS > 0)
                 {
                     if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_Previous_TimeinMS != ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_TimeinMS)
@@ -97,6 +95,7 @@ namespace ZenmeLor.PluginSdk.games.f121
                     // whether or not the best time changed.
                     ZenmeLorPlugin.Session_M2_Fastest_Sector1_Delta.ForceValueInMilliseconds(ZenmeLorPlugin.SessionData_Timing_D_EndDelta_Fastest_Sector1TimeinMS);
                 }
+                ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_Previous_TimeinMS = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1_TimeinMS;
                 if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector1.TimeSpan > new TimeSpan(0))
                 {
                     // Row LapNumber - 1 comes from a lap number that starts at 1, and column 0 is
@@ -106,8 +105,6 @@ namespace ZenmeLor.PluginSdk.games.f121
             }
             if (ZenmeLorPlugin.SessionData_Timing_FastestSector2_CarID > 0)
             {
-                ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_Previous_TimeinMS = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_TimeinMS;
-
                 if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_TimeinMS > 0)
                 {
                     if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_Previous_TimeinMS != ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_TimeinMS)
@@ -117,6 +114,7 @@ namespace ZenmeLor.PluginSdk.games.f121
                     ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2.TimeSpan = ZenmeLorPlugin.Session_M2_Fastest_Sector2.TimeSpan;
                     ZenmeLorPlugin.Session_M2_Fastest_Sector2_Delta.ForceValueInMilliseconds(ZenmeLorPlugin.SessionData_Timing_D_EndDelta_Fastest_Sector2TimeinMS);
                 }
+                ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_Previous_TimeinMS = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2_TimeinMS;
                 if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2.TimeSpan > new TimeSpan(0))
                 {
                     ZenmeLorPlugin.SessionData_Timing_FastestSectorInfo[Convert.ToInt16(ZenmeLorPlugin.SessionData_Timing_FastestSectorInfo_LapNumber - 1)][1] = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector2.TimeSpan.ParseM371(ZenmeLorPlugin.SessionData_Timing_FastestSector2_CarID);
@@ -125,8 +123,6 @@ namespace ZenmeLor.PluginSdk.games.f121
 
             if (ZenmeLorPlugin.SessionData_Timing_FastestSector3_CarID > 0)
             {
-                ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_Previous_TimeinMS = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_TimeinMS;
-
                 if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_TimeinMS > 0)
                 {
                     if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_Previous_TimeinMS != ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_TimeinMS)
@@ -136,6 +132,7 @@ namespace ZenmeLor.PluginSdk.games.f121
                     ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3.TimeSpan = ZenmeLorPlugin.Session_M2_Fastest_Sector3.TimeSpan;
                     ZenmeLorPlugin.Session_M2_Fastest_Sector3_Delta.ForceValueInMilliseconds(ZenmeLorPlugin.SessionData_Timing_D_EndDelta_Fastest_Sector3TimeinMS);
                 }
+                ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_Previous_TimeinMS = ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3_TimeinMS;
 
                 if (ZenmeLorPlugin.SessionData_Timing_Fastest_Sector3.TimeSpan > new TimeSpan(0))
                 {
