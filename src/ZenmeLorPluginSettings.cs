@@ -35,55 +35,55 @@ namespace ZenmeLor.PluginSdk
         /// in this class is converted while the object is built, so one malformed colour constant
         /// stops construction entirely.
         /// </summary>
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Alpine_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Alpine_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Alpine_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Alpine_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Alpine_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Alpine_TeamColorObserved);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Alpine_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Alpine_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Alpine_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Alpine_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Alpine_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Alpine_TeamColorObserved);
         /// <summary>
         /// The logo members are public fields, not properties. Newtonsoft.Json still serializes
         /// public fields by default, but WPF bindings only work against properties.
         /// </summary>
-        public string FictionalTeam_F1_2024_Alpine_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Alpine_logoobserved_Menu = "";
+        public string FictionalTeam_F1_2024_Alpine_logo = "";
+        public string FictionalTeam_F1_2024_Alpine_logoobserved = "";
 
         public string FictionalTeam_F1_2024_AstonMartin_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamName;
         public string FictionalTeam_F1_2024_AstonMartin_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_AstonMartin_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_AstonMartin_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamColorObserved);
-        public string FictionalTeam_F1_2024_AstonMartin_logo_Menu = "";
-        public string FictionalTeam_F1_2024_AstonMartin_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_AstonMartin_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_AstonMartin_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_AstonMartin_TeamColorObserved);
+        public string FictionalTeam_F1_2024_AstonMartin_logo = "";
+        public string FictionalTeam_F1_2024_AstonMartin_logoobserved = "";
 
         public string FictionalTeam_F1_2024_Ferrari_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamName;
         public string FictionalTeam_F1_2024_Ferrari_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Ferrari_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Ferrari_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Ferrari_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamColorObserved);
-        public string FictionalTeam_F1_2024_Ferrari_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Ferrari_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Ferrari_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Ferrari_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Ferrari_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Ferrari_TeamColorObserved);
+        public string FictionalTeam_F1_2024_Ferrari_logo = "";
+        public string FictionalTeam_F1_2024_Ferrari_logoobserved = "";
 
         public string FictionalTeam_F1_2024_Haas_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Haas_TeamName;
         public string FictionalTeam_F1_2024_Haas_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Haas_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Haas_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Haas_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Haas_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Haas_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Haas_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Haas_TeamColorObserved);
-        public string FictionalTeam_F1_2024_Haas_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Haas_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Haas_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Haas_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Haas_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Haas_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Haas_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Haas_TeamColorObserved);
+        public string FictionalTeam_F1_2024_Haas_logo = "";
+        public string FictionalTeam_F1_2024_Haas_logoobserved = "";
 
         public string FictionalTeam_F1_2024_Mclaren_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamName;
         public string FictionalTeam_F1_2024_Mclaren_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Mclaren_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Mclaren_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Mclaren_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamColorObserved);
-        public string FictionalTeam_F1_2024_Mclaren_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Mclaren_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Mclaren_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Mclaren_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Mclaren_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mclaren_TeamColorObserved);
+        public string FictionalTeam_F1_2024_Mclaren_logo = "";
+        public string FictionalTeam_F1_2024_Mclaren_logoobserved = "";
 
         public string FictionalTeam_F1_2024_Mercedes_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamName;
         public string FictionalTeam_F1_2024_Mercedes_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Mercedes_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Mercedes_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Mercedes_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamColorObserved);
-        public string FictionalTeam_F1_2024_Mercedes_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Mercedes_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Mercedes_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Mercedes_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Mercedes_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Mercedes_TeamColorObserved);
+        public string FictionalTeam_F1_2024_Mercedes_logo = "";
+        public string FictionalTeam_F1_2024_Mercedes_logoobserved = "";
 
         /// <summary>
         /// The VCARB settings take their defaults from the RB constants, so the two names must stay
@@ -91,369 +91,479 @@ namespace ZenmeLor.PluginSdk
         /// </summary>
         public string FictionalTeam_F1_2024_VCARB_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_RB_TeamName;
         public string FictionalTeam_F1_2024_VCARB_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_RB_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_VCARB_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RB_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_VCARB_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RB_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_VCARB_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RB_TeamColorObserved);
-        public string FictionalTeam_F1_2024_VCARB_logo_Menu = "";
-        public string FictionalTeam_F1_2024_VCARB_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_VCARB_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RB_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_VCARB_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RB_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_VCARB_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RB_TeamColorObserved);
+        public string FictionalTeam_F1_2024_VCARB_logo = "";
+        public string FictionalTeam_F1_2024_VCARB_logoobserved = "";
 
         public string FictionalTeam_F1_2024_RedBull_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamName;
         public string FictionalTeam_F1_2024_RedBull_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_RedBull_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_RedBull_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_RedBull_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamColorObserved);
-        public string FictionalTeam_F1_2024_RedBull_logo_Menu = "";
-        public string FictionalTeam_F1_2024_RedBull_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_RedBull_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_RedBull_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_RedBull_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_RedBull_TeamColorObserved);
+        public string FictionalTeam_F1_2024_RedBull_logo = "";
+        public string FictionalTeam_F1_2024_RedBull_logoobserved = "";
 
         public string FictionalTeam_F1_2024_Sauber_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamName;
         public string FictionalTeam_F1_2024_Sauber_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Sauber_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Sauber_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Sauber_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamColorObserved);
-        public string FictionalTeam_F1_2024_Sauber_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Sauber_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Sauber_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Sauber_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Sauber_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Sauber_TeamColorObserved);
+        public string FictionalTeam_F1_2024_Sauber_logo = "";
+        public string FictionalTeam_F1_2024_Sauber_logoobserved = "";
 
         public string FictionalTeam_F1_2024_Williams_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Williams_TeamName;
         public string FictionalTeam_F1_2024_Williams_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2024_Williams_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Williams_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Williams_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Williams_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Williams_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2024_Williams_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Williams_TeamColorObserved);
-        public string FictionalTeam_F1_2024_Williams_logo_Menu = "";
-        public string FictionalTeam_F1_2024_Williams_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Williams_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Williams_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Williams_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Williams_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2024_Williams_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2024_Williams_TeamColorObserved);
+        public string FictionalTeam_F1_2024_Williams_logo = "";
+        public string FictionalTeam_F1_2024_Williams_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F1_2024_Williams_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F1_2024_Williams_Visable = false;
 
         public string FictionalTeam_F2_2024_AIXRacing_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamName;
         public string FictionalTeam_F2_2024_AIXRacing_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_AIXRacing_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_AIXRacing_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamColorObserved);
-        public string FictionalTeam_F2_2024_AIXRacing_logo_Menu = "";
-        public string FictionalTeam_F2_2024_AIXRacing_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_AIXRacing_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_AIXRacing_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_AIXRacing_TeamColorObserved);
+        public string FictionalTeam_F2_2024_AIXRacing_logo = "";
+        public string FictionalTeam_F2_2024_AIXRacing_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_AIXRacing_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_AIXRacing_Visable = false;
 
         public string FictionalTeam_F2_2024_ART_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_ART_TeamName;
         public string FictionalTeam_F2_2024_ART_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_ART_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_ART_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_ART_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_ART_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_ART_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_ART_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_ART_TeamColorObserved);
-        public string FictionalTeam_F2_2024_ART_logo_Menu = "";
-        public string FictionalTeam_F2_2024_ART_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_ART_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_ART_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_ART_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_ART_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_ART_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_ART_TeamColorObserved);
+        public string FictionalTeam_F2_2024_ART_logo = "";
+        public string FictionalTeam_F2_2024_ART_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_ART_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_ART_Visable = false;
 
         public string FictionalTeam_F2_2024_Campos_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Campos_TeamName;
         public string FictionalTeam_F2_2024_Campos_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Campos_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Campos_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Campos_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Campos_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Campos_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Campos_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Campos_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Campos_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Campos_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Campos_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Campos_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Campos_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Campos_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Campos_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Campos_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Campos_logo = "";
+        public string FictionalTeam_F2_2024_Campos_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Campos_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Campos_Visable = false;
 
         public string FictionalTeam_F2_2024_Dams_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Dams_TeamName;
         public string FictionalTeam_F2_2024_Dams_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Dams_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Dams_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Dams_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Dams_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Dams_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Dams_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Dams_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Dams_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Dams_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Dams_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Dams_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Dams_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Dams_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Dams_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Dams_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Dams_logo = "";
+        public string FictionalTeam_F2_2024_Dams_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Dams_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Dams_Visable = false;
 
         public string FictionalTeam_F2_2024_Hitech_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamName;
         public string FictionalTeam_F2_2024_Hitech_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Hitech_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Hitech_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Hitech_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Hitech_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Hitech_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Hitech_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Hitech_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Hitech_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Hitech_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Hitech_logo = "";
+        public string FictionalTeam_F2_2024_Hitech_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Hitech_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Hitech_Visable = false;
 
         public string FictionalTeam_F2_2024_Invicta_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamName;
         public string FictionalTeam_F2_2024_Invicta_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Invicta_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Invicta_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Invicta_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Invicta_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Invicta_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Invicta_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Invicta_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Invicta_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Invicta_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Invicta_logo = "";
+        public string FictionalTeam_F2_2024_Invicta_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Invicta_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Invicta_Visable = false;
 
         public string FictionalTeam_F2_2024_MPMotorsport_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamName;
         public string FictionalTeam_F2_2024_MPMotorsport_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_MPMotorsport_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamColorObserved);
-        public string FictionalTeam_F2_2024_MPMotorsport_logo_Menu = "";
-        public string FictionalTeam_F2_2024_MPMotorsport_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_MPMotorsport_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_MPMotorsport_TeamColorObserved);
+        public string FictionalTeam_F2_2024_MPMotorsport_logo = "";
+        public string FictionalTeam_F2_2024_MPMotorsport_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_MPMotorsport_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_MPMotorsport_Visable = false;
 
         public string FictionalTeam_F2_2024_Prema_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Prema_TeamName;
         public string FictionalTeam_F2_2024_Prema_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Prema_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Prema_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Prema_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Prema_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Prema_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Prema_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Prema_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Prema_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Prema_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Prema_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Prema_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Prema_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Prema_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Prema_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Prema_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Prema_logo = "";
+        public string FictionalTeam_F2_2024_Prema_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Prema_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Prema_Visable = false;
 
         public string FictionalTeam_F2_2024_Rodin_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamName;
         public string FictionalTeam_F2_2024_Rodin_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Rodin_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Rodin_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Rodin_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Rodin_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Rodin_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Rodin_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Rodin_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Rodin_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Rodin_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Rodin_logo = "";
+        public string FictionalTeam_F2_2024_Rodin_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Rodin_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Rodin_Visable = false;
 
         public string FictionalTeam_F2_2024_Trident_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Trident_TeamName;
         public string FictionalTeam_F2_2024_Trident_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_Trident_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Trident_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Trident_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Trident_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Trident_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_Trident_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Trident_TeamColorObserved);
-        public string FictionalTeam_F2_2024_Trident_logo_Menu = "";
-        public string FictionalTeam_F2_2024_Trident_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Trident_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Trident_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Trident_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Trident_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_Trident_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_Trident_TeamColorObserved);
+        public string FictionalTeam_F2_2024_Trident_logo = "";
+        public string FictionalTeam_F2_2024_Trident_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_Trident_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_Trident_Visable = false;
 
         public string FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamName;
         public string FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamColorObserved);
-        public string FictionalTeam_F2_2024_VanAmersfoortRacing_logo_Menu = "";
-        public string FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2024_VanAmersfoortRacing_TeamColorObserved);
+        public string FictionalTeam_F2_2024_VanAmersfoortRacing_logo = "";
+        public string FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2024_VanAmersfoortRacing_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2024_VanAmersfoortRacing_Visable = false;
 
         public string FictionalTeam_F1_2025_Alpine_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamName;
         public string FictionalTeam_F1_2025_Alpine_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Alpine_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Alpine_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Alpine_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Alpine_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Alpine_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Alpine_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Alpine_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Alpine_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Alpine_logo = "";
+        public string FictionalTeam_F1_2025_Alpine_logoobserved = "";
 
         public string FictionalTeam_F1_2025_AstonMartin_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamName;
         public string FictionalTeam_F1_2025_AstonMartin_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_AstonMartin_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_AstonMartin_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_AstonMartin_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColorObserved);
-        public string FictionalTeam_F1_2025_AstonMartin_logo_Menu = "";
-        public string FictionalTeam_F1_2025_AstonMartin_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_AstonMartin_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_AstonMartin_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_AstonMartin_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColorObserved);
+        public string FictionalTeam_F1_2025_AstonMartin_logo = "";
+        public string FictionalTeam_F1_2025_AstonMartin_logoobserved = "";
 
         public string FictionalTeam_F1_2025_Ferrari_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamName;
         public string FictionalTeam_F1_2025_Ferrari_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Ferrari_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Ferrari_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Ferrari_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Ferrari_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Ferrari_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Ferrari_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Ferrari_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Ferrari_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Ferrari_logo = "";
+        public string FictionalTeam_F1_2025_Ferrari_logoobserved = "";
 
         public string FictionalTeam_F1_2025_Haas_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Haas_TeamName;
         public string FictionalTeam_F1_2025_Haas_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Haas_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Haas_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Haas_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Haas_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Haas_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Haas_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Haas_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Haas_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Haas_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Haas_logo = "";
+        public string FictionalTeam_F1_2025_Haas_logoobserved = "";
 
         public string FictionalTeam_F1_2025_Mclaren_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamName;
         public string FictionalTeam_F1_2025_Mclaren_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Mclaren_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Mclaren_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Mclaren_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Mclaren_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Mclaren_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Mclaren_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Mclaren_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Mclaren_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Mclaren_logo = "";
+        public string FictionalTeam_F1_2025_Mclaren_logoobserved = "";
 
         public string FictionalTeam_F1_2025_Mercedes_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamName;
         public string FictionalTeam_F1_2025_Mercedes_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Mercedes_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Mercedes_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Mercedes_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Mercedes_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Mercedes_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Mercedes_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Mercedes_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Mercedes_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Mercedes_logo = "";
+        public string FictionalTeam_F1_2025_Mercedes_logoobserved = "";
 
         /// <summary>
         /// For the 2025 season the same slot is named RacingBulls, both here and in the constants.
         /// </summary>
         public string FictionalTeam_F1_2025_RacingBulls_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamName;
         public string FictionalTeam_F1_2025_RacingBulls_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_RacingBulls_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_RacingBulls_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_RacingBulls_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColorObserved);
-        public string FictionalTeam_F1_2025_RacingBulls_logo_Menu = "";
-        public string FictionalTeam_F1_2025_RacingBulls_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_RacingBulls_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_RacingBulls_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_RacingBulls_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColorObserved);
+        public string FictionalTeam_F1_2025_RacingBulls_logo = "";
+        public string FictionalTeam_F1_2025_RacingBulls_logoobserved = "";
 
         public string FictionalTeam_F1_2025_RedBull_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamName;
         public string FictionalTeam_F1_2025_RedBull_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_RedBull_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_RedBull_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_RedBull_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColorObserved);
-        public string FictionalTeam_F1_2025_RedBull_logo_Menu = "";
-        public string FictionalTeam_F1_2025_RedBull_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_RedBull_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_RedBull_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_RedBull_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColorObserved);
+        public string FictionalTeam_F1_2025_RedBull_logo = "";
+        public string FictionalTeam_F1_2025_RedBull_logoobserved = "";
 
         public string FictionalTeam_F1_2025_Sauber_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamName;
         public string FictionalTeam_F1_2025_Sauber_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Sauber_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Sauber_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Sauber_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Sauber_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Sauber_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Sauber_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Sauber_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Sauber_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Sauber_logo = "";
+        public string FictionalTeam_F1_2025_Sauber_logoobserved = "";
 
         public string FictionalTeam_F1_2025_Williams_TeamName { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Williams_TeamName;
         public string FictionalTeam_F1_2025_Williams_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F1_2025_Williams_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Williams_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Williams_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Williams_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Williams_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F1_2025_Williams_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Williams_TeamColorObserved);
-        public string FictionalTeam_F1_2025_Williams_logo_Menu = "";
-        public string FictionalTeam_F1_2025_Williams_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Williams_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Williams_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Williams_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Williams_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F1_2025_Williams_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Williams_TeamColorObserved);
+        public string FictionalTeam_F1_2025_Williams_logo = "";
+        public string FictionalTeam_F1_2025_Williams_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F1_2025_Williams_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F1_2025_Williams_Visable = false;
 
         public string FictionalTeam_F2_2025_AIXRacing_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamName;
         public string FictionalTeam_F2_2025_AIXRacing_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_AIXRacing_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_AIXRacing_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_AIXRacing_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamColorObserved);
-        public string FictionalTeam_F2_2025_AIXRacing_logo_Menu = "";
-        public string FictionalTeam_F2_2025_AIXRacing_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_AIXRacing_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_AIXRacing_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_AIXRacing_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_AIXRacing_TeamColorObserved);
+        public string FictionalTeam_F2_2025_AIXRacing_logo = "";
+        public string FictionalTeam_F2_2025_AIXRacing_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_AIXRacing_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_AIXRacing_Visable = false;
 
         public string FictionalTeam_F2_2025_ART_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_ART_TeamName;
         public string FictionalTeam_F2_2025_ART_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_ART_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_ART_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_ART_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_ART_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_ART_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_ART_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_ART_TeamColorObserved);
-        public string FictionalTeam_F2_2025_ART_logo_Menu = "";
-        public string FictionalTeam_F2_2025_ART_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_ART_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_ART_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_ART_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_ART_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_ART_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_ART_TeamColorObserved);
+        public string FictionalTeam_F2_2025_ART_logo = "";
+        public string FictionalTeam_F2_2025_ART_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_ART_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_ART_Visable = false;
 
         public string FictionalTeam_F2_2025_Campos_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Campos_TeamName;
         public string FictionalTeam_F2_2025_Campos_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Campos_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Campos_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Campos_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Campos_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Campos_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Campos_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Campos_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Campos_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Campos_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Campos_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Campos_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Campos_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Campos_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Campos_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Campos_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Campos_logo = "";
+        public string FictionalTeam_F2_2025_Campos_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Campos_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Campos_Visable = false;
 
         public string FictionalTeam_F2_2025_Dams_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Dams_TeamName;
         public string FictionalTeam_F2_2025_Dams_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Dams_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Dams_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Dams_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Dams_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Dams_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Dams_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Dams_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Dams_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Dams_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Dams_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Dams_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Dams_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Dams_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Dams_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Dams_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Dams_logo = "";
+        public string FictionalTeam_F2_2025_Dams_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Dams_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Dams_Visable = false;
 
         public string FictionalTeam_F2_2025_Hitech_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamName;
         public string FictionalTeam_F2_2025_Hitech_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Hitech_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Hitech_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Hitech_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Hitech_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Hitech_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Hitech_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Hitech_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Hitech_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Hitech_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Hitech_logo = "";
+        public string FictionalTeam_F2_2025_Hitech_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Hitech_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Hitech_Visable = false;
 
         public string FictionalTeam_F2_2025_Invicta_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamName;
         public string FictionalTeam_F2_2025_Invicta_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Invicta_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Invicta_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Invicta_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Invicta_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Invicta_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Invicta_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Invicta_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Invicta_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Invicta_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Invicta_logo = "";
+        public string FictionalTeam_F2_2025_Invicta_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Invicta_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Invicta_Visable = false;
 
         public string FictionalTeam_F2_2025_MPMotorsport_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamName;
         public string FictionalTeam_F2_2025_MPMotorsport_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_MPMotorsport_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_MPMotorsport_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_MPMotorsport_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamColorObserved);
-        public string FictionalTeam_F2_2025_MPMotorsport_logo_Menu = "";
-        public string FictionalTeam_F2_2025_MPMotorsport_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_MPMotorsport_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_MPMotorsport_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_MPMotorsport_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_MPMotorsport_TeamColorObserved);
+        public string FictionalTeam_F2_2025_MPMotorsport_logo = "";
+        public string FictionalTeam_F2_2025_MPMotorsport_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_MPMotorsport_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_MPMotorsport_Visable = false;
 
         public string FictionalTeam_F2_2025_Prema_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Prema_TeamName;
         public string FictionalTeam_F2_2025_Prema_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Prema_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Prema_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Prema_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Prema_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Prema_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Prema_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Prema_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Prema_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Prema_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Prema_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Prema_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Prema_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Prema_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Prema_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Prema_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Prema_logo = "";
+        public string FictionalTeam_F2_2025_Prema_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Prema_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Prema_Visable = false;
 
         public string FictionalTeam_F2_2025_Rodin_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamName;
         public string FictionalTeam_F2_2025_Rodin_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Rodin_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Rodin_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Rodin_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Rodin_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Rodin_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Rodin_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Rodin_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Rodin_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Rodin_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Rodin_logo = "";
+        public string FictionalTeam_F2_2025_Rodin_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Rodin_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Rodin_Visable = false;
 
         public string FictionalTeam_F2_2025_Trident_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Trident_TeamName;
         public string FictionalTeam_F2_2025_Trident_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_Trident_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Trident_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Trident_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Trident_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Trident_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_Trident_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Trident_TeamColorObserved);
-        public string FictionalTeam_F2_2025_Trident_logo_Menu = "";
-        public string FictionalTeam_F2_2025_Trident_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Trident_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Trident_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Trident_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Trident_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_Trident_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_Trident_TeamColorObserved);
+        public string FictionalTeam_F2_2025_Trident_logo = "";
+        public string FictionalTeam_F2_2025_Trident_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_Trident_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_Trident_Visable = false;
 
         public string FictionalTeam_F2_2025_VanAmersfoortRacing_TeamName { get; set; } = ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamName;
         public string FictionalTeam_F2_2025_VanAmersfoortRacing_TeamNameFull { get; set; } = ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamNameFull;
-        public System.Windows.Media.Color FictionalTeam_F2_2025_VanAmersfoortRacing_TeamColor_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamColor);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_VanAmersfoortRacing_TeamColorSecondary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamColorSecondary);
-        public System.Windows.Media.Color FictionalTeam_F2_2025_VanAmersfoortRacing_TeamColorObserved_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamColorObserved);
-        public string FictionalTeam_F2_2025_VanAmersfoortRacing_logo_Menu = "";
-        public string FictionalTeam_F2_2025_VanAmersfoortRacing_logoobserved_Menu = "";
+        public System.Windows.Media.Color FictionalTeam_F2_2025_VanAmersfoortRacing_TeamColor = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamColor);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_VanAmersfoortRacing_TeamColorSecondary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamColorSecondary);
+        public System.Windows.Media.Color FictionalTeam_F2_2025_VanAmersfoortRacing_TeamColorObserved = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F2_2025_VanAmersfoortRacing_TeamColorObserved);
+        public string FictionalTeam_F2_2025_VanAmersfoortRacing_logo = "";
+        public string FictionalTeam_F2_2025_VanAmersfoortRacing_logoobserved = "";
+        public bool ButtonSlider_FictionalTeam_F2_2025_VanAmersfoortRacing_logosetting = false;
+        public bool ButtonSlider_FictionalTeam_F2_2025_VanAmersfoortRacing_Visable = false;
 
         /// <summary>
         /// This one toggle covers all F1 sponsor slots. It sits beside the unnumbered, 2024 and
         /// 2025 sponsor sets, each of which has slots 01 to 10.
         /// </summary>
-        public bool ButtonSlider_FictionalSponsor_F1_AllSponsors_Visable_Menu = true;
+        public bool ButtonSlider_FictionalSponsor_F1_AllSponsors_Visable = true;
         /// <summary>
         /// Each sponsor slot has one primary colour, converted at construction like the team
         /// colours, and one logo string that starts empty.
         /// </summary>
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor01_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor01_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor01_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor02_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor02_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor02_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor03_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor03_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor03_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor04_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor04_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor04_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor05_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor05_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor05_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor06_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor06_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor06_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor07_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor07_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor07_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor08_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor08_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor08_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor09_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor09_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor09_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor10_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor10_Color_Primary);
-        public string FictionalSponsor_F1_Sponsor10_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor01_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor01_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor01_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor02_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor02_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor02_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor03_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor03_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor03_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor04_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor04_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor04_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor05_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor05_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor05_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor06_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor06_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor06_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor07_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor07_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor07_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor08_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor08_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor08_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor09_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor09_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor09_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor10_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor10_Color_Primary);
-        public string FictionalSponsor_F1_2024_Sponsor10_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor01_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor01_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor01_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor02_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor02_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor02_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor03_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor03_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor03_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor04_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor04_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor04_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor05_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor05_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor05_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor06_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor06_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor06_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor07_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor07_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor07_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor08_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor08_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor08_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor09_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor09_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor09_logo_Menu = "";
-        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor10_ColorPrimary_Menu = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor10_Color_Primary);
-        public string FictionalSponsor_F1_2025_Sponsor10_logo_Menu = "";
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor01_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor01_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor01_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor01_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor01_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor02_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor02_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor02_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor02_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor02_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor03_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor03_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor03_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor03_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor03_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor04_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor04_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor04_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor04_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor04_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor05_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor05_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor05_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor05_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor05_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor06_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor06_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor06_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor06_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor06_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor07_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor07_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor07_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor07_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor07_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor08_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor08_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor08_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor08_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor08_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor09_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor09_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor09_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor09_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor09_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_Sponsor10_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_Sponsor10_Color_Primary);
+        public string FictionalSponsor_F1_Sponsor10_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor10_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_Sponsor10_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor01_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor01_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor01_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor01_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor01_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor02_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor02_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor02_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor02_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor02_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor03_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor03_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor03_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor03_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor03_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor04_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor04_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor04_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor04_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor04_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor05_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor05_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor05_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor05_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor05_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor06_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor06_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor06_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor06_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor06_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor07_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor07_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor07_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor07_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor07_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor08_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor08_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor08_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor08_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor08_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor09_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor09_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor09_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor09_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor09_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2024_Sponsor10_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2024_Sponsor10_Color_Primary);
+        public string FictionalSponsor_F1_2024_Sponsor10_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor10_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2024_Sponsor10_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor01_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor01_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor01_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor01_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor01_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor02_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor02_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor02_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor02_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor02_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor03_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor03_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor03_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor03_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor03_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor04_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor04_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor04_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor04_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor04_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor05_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor05_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor05_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor05_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor05_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor06_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor06_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor06_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor06_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor06_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor07_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor07_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor07_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor07_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor07_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor08_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor08_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor08_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor08_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor08_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor09_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor09_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor09_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor09_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor09_Custom = false;
+        public System.Windows.Media.Color FictionalSponsor_F1_2025_Sponsor10_ColorPrimary = (System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Sponsor_F1_2025_Sponsor10_Color_Primary);
+        public string FictionalSponsor_F1_2025_Sponsor10_logo = "";
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor10_logosetting = false;
+        public bool ButtonSlider_FictionalSponsor_F1_2025_Sponsor10_Custom = false;
 
-        public bool ButtonSlider_MultiplayerDriverNames_Menu = true;
+        public bool ButtonSlider_MultiplayerDriverNames { get; set; } = true;
         public bool ButtonSlider_CurrentLap_Dashboards_Menu = true;
         public bool ButtonSlider_CurrentLap_Overlays_Menu = true;
         public bool ButtonSlider_Features_GS_IdleScreen_Logo_OnOff = true;
+        public bool ButtonSlider_Features_GS_IdleScreen_DriverName_OnOff = true;
+        public bool ButtonSlider_Features_GS_IdleScreen_Number_OnOff = true;
         /// <summary>
         /// These private toggles are the only lowercase-named members in this group. They are not
         /// public fields, so Newtonsoft.Json does not write them by default.
@@ -477,6 +587,9 @@ namespace ZenmeLor.PluginSdk
         public bool ButtonSlider_Features_Dashboard_PopUp_FullScreen_Penalty_Warning_Menu = true;
         public bool ButtonSlider_Features_Dashboard_PopUp_FullScreen_SafetyCar_Menu = true;
         public bool ButtonSlider_Features_Dashboard_PopUp_FullScreen_SafetyCarIn_Menu = true;
+        public bool ButtonSlider_Features_Dashboard_PopUp_FullScreen_Differential_Menu = true;
+        public bool ButtonSlider_Features_Dashboard_PopUp_FullScreen_ERS_Menu = true;
+        public bool ButtonSlider_Features_Dashboard_PopUp_FullScreen_FuelMode_Menu = true;
         public bool ButtonSlider_Features_Dashboard_PopUp_Window_CarRetired_Menu = true;
         public bool ButtonSlider_Features_Dashboard_PopUp_Window_DRS_Menu = true;
         public bool ButtonSlider_Features_Dashboard_PopUp_Window_FastestLap_Menu = true;
@@ -499,6 +612,10 @@ namespace ZenmeLor.PluginSdk
         public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_Penalty_Warning_Menu = true;
         public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_SafetyCar_Menu = true;
         public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_SafetyCarIn_Menu = true;
+        public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_BrakeBias_Menu = true;
+        public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_Differential_Menu = true;
+        public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_ERS_Menu = true;
+        public bool ButtonSlider_Features_Leaderboard_PopUp_FullScreen_FuelMode_Menu = true;
         public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_DRS_Menu = true;
         public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagBlue_Menu = true;
         public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagGreen_Menu = true;
@@ -508,6 +625,10 @@ namespace ZenmeLor.PluginSdk
         public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning_Menu = true;
         public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_SafetyCar_Menu = true;
         public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn_Menu = true;
+        public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_BrakeBias_Menu = true;
+        public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Differential_Menu = true;
+        public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_ERS_Menu = true;
+        public bool ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FuelMode_Menu = true;
         public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_DRS_Menu = true;
         public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagBlue_Menu = true;
         public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagGreen_Menu = true;
@@ -517,6 +638,10 @@ namespace ZenmeLor.PluginSdk
         public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_Penalty_Warning_Menu = true;
         public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_SafetyCar_Menu = true;
         public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_SafetyCarIn_Menu = true;
+        public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_BrakeBias_Menu = true;
+        public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_Differential_Menu = true;
+        public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_ERS_Menu = true;
+        public bool ButtonSlider_Features_Engineer_PopUp_FullScreen_FuelMode_Menu = true;
         public bool ButtonSlider_Features_Leaderboard_PopUp_Window_CarRetired_Menu = true;
         public bool ButtonSlider_Features_Leaderboard_PopUp_Window_DRS_Menu = true;
         public bool ButtonSlider_Features_Leaderboard_PopUp_Window_FastestLap_Menu = true;
@@ -551,22 +676,38 @@ namespace ZenmeLor.PluginSdk
         public string CustomDriverName { get; set; } = ""; 
         public string CustomDriverNameInit { get; set; } = "";
         public string CustomTeamName { get; set; } = "ZenmeLor Racing"; 
+        public Color CustomTeamColor { get; set; } = Colors.Black;
+        public Color CustomTeamColorSecondary { get; set; } = Colors.Black;
+        public Color CustomTeamColorObserved { get; set; } = Colors.White;
         public string Idlescreen_Number { get; set; } = ""; 
         public string Idlescreen_Teamname { get; set; } = "ZenmeLor Default";
+        // Start as the "ZenmeLor Default" style the idle-screen page applies.
+        public Color Idlescreen_Color1 { get; set; } = Colors.Black;
+        public Color Idlescreen_Color2 { get; set; } = Colors.Black;
+        public Color Idlescreen_Color3 { get; set; } = Colors.White;
+        // The idle-screen page refreshes its preview when these five raise PropertyChanged.
+        private Color idleScreen_Number_Color_Primary = Colors.Black;
+        private Color idleScreen_Number_Color_Secondary = Colors.Black;
+        private Color idleScreen_Number_Color_Tertiary = Colors.White;
+        public Color IdleScreen_Number_Color_Primary { get => idleScreen_Number_Color_Primary; set { idleScreen_Number_Color_Primary = value; OnPropertyChanged(nameof(IdleScreen_Number_Color_Primary)); } }
+        public Color IdleScreen_Number_Color_Secondary { get => idleScreen_Number_Color_Secondary; set { idleScreen_Number_Color_Secondary = value; OnPropertyChanged(nameof(IdleScreen_Number_Color_Secondary)); } }
+        public Color IdleScreen_Number_Color_Tertiary { get => idleScreen_Number_Color_Tertiary; set { idleScreen_Number_Color_Tertiary = value; OnPropertyChanged(nameof(IdleScreen_Number_Color_Tertiary)); } }
         /// <summary>
         /// Empty logo strings are the starting state, and the idle-screen icon members default to
         /// the "ZenmeLorSimracing" key.
         /// </summary>
-        public string CustomTeamLogo_Menu = "";
-        public string IdleScreenLogo_Menu = "";
-        public string Idlescreen_TeamIcon_Menu = "ZenmeLorSimracing"; 
-        public string Idlescreen_TeamIcon_Name_Menu = "ZenmeLorSimracing"; 
+        public string CustomTeamLogo = "";
+        private string idleScreenLogo = "";
+        public string IdleScreenLogo { get => idleScreenLogo; set { idleScreenLogo = value; OnPropertyChanged(nameof(IdleScreenLogo)); } }
+        public string Idlescreen_TeamIcon = "ZenmeLorSimracing"; 
+        public string Idlescreen_TeamIcon_Name = "ZenmeLorSimracing"; 
         /// <summary>
         /// The public converted value and the private raw slider value both start at 25. When
         /// either default changes, keep the two equal so a fresh object starts out consistent.
         /// </summary>
-        public double Slider_Idlescreen_Background_Converted_Menu = 25.00; 
-        private double slider_Idlescreen_Background_Menu = 25.00;
+        public double Slider_Idlescreen_Background_Converted = 25.00; 
+        private double slider_Idlescreen_Background = 25.00;
+        public double Slider_Idlescreen_Background { get => slider_Idlescreen_Background; set { slider_Idlescreen_Background = value; OnPropertyChanged(nameof(Slider_Idlescreen_Background)); } }
         /// <summary>
         /// Scale sliders default to 80 or 100. The banners, classification, cockpit dashboard,
         /// eliminated drivers and radio messages default to 100, and the rest mostly default to 80.
@@ -1523,6 +1664,60 @@ namespace ZenmeLor.PluginSdk
         public string CSD_Page01_IconPath025 { get; set; } = ""; 
         public string CSD_Page01_IconPath026 { get; set; } = ""; 
 
+        public int? CSD_Page01_Points001 { get; set; }
+        public int? CSD_Page01_Points002 { get; set; }
+        public int? CSD_Page01_Points003 { get; set; }
+        public int? CSD_Page01_Points004 { get; set; }
+        public int? CSD_Page01_Points005 { get; set; }
+        public int? CSD_Page01_Points006 { get; set; }
+        public int? CSD_Page01_Points007 { get; set; }
+        public int? CSD_Page01_Points008 { get; set; }
+        public int? CSD_Page01_Points009 { get; set; }
+        public int? CSD_Page01_Points010 { get; set; }
+        public int? CSD_Page01_Points011 { get; set; }
+        public int? CSD_Page01_Points012 { get; set; }
+        public int? CSD_Page01_Points013 { get; set; }
+        public int? CSD_Page01_Points014 { get; set; }
+        public int? CSD_Page01_Points015 { get; set; }
+        public int? CSD_Page01_Points016 { get; set; }
+        public int? CSD_Page01_Points017 { get; set; }
+        public int? CSD_Page01_Points018 { get; set; }
+        public int? CSD_Page01_Points019 { get; set; }
+        public int? CSD_Page01_Points020 { get; set; }
+        public int? CSD_Page01_Points021 { get; set; }
+        public int? CSD_Page01_Points022 { get; set; }
+        public int? CSD_Page01_Points023 { get; set; }
+        public int? CSD_Page01_Points024 { get; set; }
+        public int? CSD_Page01_Points025 { get; set; }
+        public int? CSD_Page01_Points026 { get; set; }
+
+        public int CSD_Page01_TeamSelect001 { get; set; }
+        public int CSD_Page01_TeamSelect002 { get; set; }
+        public int CSD_Page01_TeamSelect003 { get; set; }
+        public int CSD_Page01_TeamSelect004 { get; set; }
+        public int CSD_Page01_TeamSelect005 { get; set; }
+        public int CSD_Page01_TeamSelect006 { get; set; }
+        public int CSD_Page01_TeamSelect007 { get; set; }
+        public int CSD_Page01_TeamSelect008 { get; set; }
+        public int CSD_Page01_TeamSelect009 { get; set; }
+        public int CSD_Page01_TeamSelect010 { get; set; }
+        public int CSD_Page01_TeamSelect011 { get; set; }
+        public int CSD_Page01_TeamSelect012 { get; set; }
+        public int CSD_Page01_TeamSelect013 { get; set; }
+        public int CSD_Page01_TeamSelect014 { get; set; }
+        public int CSD_Page01_TeamSelect015 { get; set; }
+        public int CSD_Page01_TeamSelect016 { get; set; }
+        public int CSD_Page01_TeamSelect017 { get; set; }
+        public int CSD_Page01_TeamSelect018 { get; set; }
+        public int CSD_Page01_TeamSelect019 { get; set; }
+        public int CSD_Page01_TeamSelect020 { get; set; }
+        public int CSD_Page01_TeamSelect021 { get; set; }
+        public int CSD_Page01_TeamSelect022 { get; set; }
+        public int CSD_Page01_TeamSelect023 { get; set; }
+        public int CSD_Page01_TeamSelect024 { get; set; }
+        public int CSD_Page01_TeamSelect025 { get; set; }
+        public int CSD_Page01_TeamSelect026 { get; set; }
+
         /// <summary>
         /// Page01 team entries have 14 slots, 001 to 014. The TN, TNL, Icon and IconPath blocks
         /// share the index.
@@ -1587,6 +1782,36 @@ namespace ZenmeLor.PluginSdk
         public string CST_Page01_IconPath013 { get; set; } = ""; 
         public string CST_Page01_IconPath014 { get; set; } = ""; 
 
+        public int? CST_Page01_Points001 { get; set; }
+        public int? CST_Page01_Points002 { get; set; }
+        public int? CST_Page01_Points003 { get; set; }
+        public int? CST_Page01_Points004 { get; set; }
+        public int? CST_Page01_Points005 { get; set; }
+        public int? CST_Page01_Points006 { get; set; }
+        public int? CST_Page01_Points007 { get; set; }
+        public int? CST_Page01_Points008 { get; set; }
+        public int? CST_Page01_Points009 { get; set; }
+        public int? CST_Page01_Points010 { get; set; }
+        public int? CST_Page01_Points011 { get; set; }
+        public int? CST_Page01_Points012 { get; set; }
+        public int? CST_Page01_Points013 { get; set; }
+        public int? CST_Page01_Points014 { get; set; }
+
+        public bool ButtonSlider_CST_Page01_IconEnabled001_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled002_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled003_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled004_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled005_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled006_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled007_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled008_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled009_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled010_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled011_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled012_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled013_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled014_Visable { get; set; }
+
         /// <summary>
         /// The page toggles all start enabled. The F1 wheel dashboard has 6 pages, the leaderboard
         /// 12, car information 8 and driver information 10.
@@ -1634,6 +1859,85 @@ namespace ZenmeLor.PluginSdk
         /// against later tier values rather than against the raw License_Tier text.
         /// </summary>
         private string license_LastAppliedTierNormalized = "free";
+        private System.Threading.Timer license_TierMonitor;
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void OnPropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+
+        /// <summary>
+        /// Same normalisation as the main page: trimmed and lower-case, with a missing tier or
+        /// "none" counted as "free".
+        /// </summary>
+        public static string License_NormalizeTier(string tier)
+        {
+            var normalized = (tier ?? "").Trim().ToLowerInvariant();
+            return normalized == "" || normalized == "none" ? "free" : normalized;
+        }
+
+        /// <summary>
+        /// Polls License_Tier once a second and raises PropertyChanged for it when its normalised
+        /// value differs from the last one applied. It only reports; it never sets a tier.
+        /// </summary>
+        public void License_StartTierMonitor()
+        {
+            license_TierMonitor?.Dispose();
+            license_TierMonitor = new System.Threading.Timer(_ =>
+            {
+                var tier = License_NormalizeTier(License_Tier);
+                if (tier == license_LastAppliedTierNormalized) return;
+                license_LastAppliedTierNormalized = tier;
+                OnPropertyChanged(nameof(License_Tier));
+            }, null, 1000, 1000);
+        }
+
+        /// <summary>
+        /// Button-binding toggles: each flips the ZenmeLorPlugin state that the matching feature
+        /// publishes. The argument is not used.
+        /// </summary>
+        public static void ButtonBindings_Switch_Overlays_CI_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_CI_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_CI_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_CarInformation_DamagePercentage(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_CarInformation_DamagePercentage_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_CarInformation_DamagePercentage_OnOff;
+        public static void ButtonBindings_Switch_Overlays_DI_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_DI_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_DI_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_LB_ERS(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_LB_ERS_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_LB_ERS_OnOff;
+        public static void ButtonBindings_Switch_Overlays_LB_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_LB_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_LB_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Banner_FIAStewardMessages_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_FIAStewardMessages_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_FIAStewardMessages_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Banner_FastestLapandSectors_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_FastestLapandSectors_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_FastestLapandSectors_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Banner_FlagsAndMessages_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_FlagsAndMessages_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_FlagsAndMessages_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Banner_TrackSessionAndFlags_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_TrackSessionAndFlags_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_TrackSessionAndFlags_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Banner_TrackSession_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_TrackSession_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_TrackSession_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Banner_WeatherForecast_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_WeatherForecast_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Banner_WeatherForecast_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_ChampionshipStandingDrivers_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_ChampionshipStandingDrivers_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_ChampionshipStandingDrivers_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_ChampionshipStandingTeams_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_ChampionshipStandingTeams_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_ChampionshipStandingTeams_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_CircuitInformation_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_CircuitInformation_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_CircuitInformation_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Classification_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Classification_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Classification_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_CockpitDashboard_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_CockpitDashboard_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_CockpitDashboard_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_DriverAheadBehind_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_DriverAheadBehind_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_DriverAheadBehind_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_DriverLapTiming_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_DriverLapTiming_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_DriverLapTiming_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_ERSBatteryLevel_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_ERSBatteryLevel_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_ERSBatteryLevel_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_EliminatedDrivers_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_EliminatedDrivers_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_EliminatedDrivers_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_FastestLap_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_FastestLap_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_FastestLap_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_FastestLapandSectors_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_FastestLapandSectors_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_FastestLapandSectors_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_FastestSectors_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_FastestSectors_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_FastestSectors_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_HALO_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_HALO_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_HALO_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_LiveSpeed_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_LiveSpeed_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_LiveSpeed_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_OutstandingPenalty_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_OutstandingPenalty_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_OutstandingPenalty_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_PitStopTimer_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_PitStopTimer_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_PitStopTimer_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_PitStopWindow_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_PitStopWindow_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_PitStopWindow_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_RadioMessages_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_RadioMessages_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_RadioMessages_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_ReactionTime_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_ReactionTime_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_ReactionTime_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_SpeedTrap_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_SpeedTrap_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_SpeedTrap_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Telemetry_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Telemetry_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Telemetry_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_TrackMap_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_TrackMap_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_TrackMap_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_TrackPositionCircle_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_TrackPositionCircle_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_TrackPositionCircle_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_Turns_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_Turns_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_Turns_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_TyreDelta_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_TyreDelta_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_TyreDelta_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_OT_TyreLife_Visable(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_OT_TyreLife_Visable_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_OT_TyreLife_Visable_OnOff;
+        public static void ButtonBindings_Switch_Overlays_SpeedTrap_CurrentDriver(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_SpeedTrap_CurrentDriver_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_SpeedTrap_CurrentDriver_OnOff;
+        public static void ButtonBindings_Switch_Overlays_Telemetry_ERS(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_Telemetry_ERS_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_Telemetry_ERS_OnOff;
+        public static void ButtonBindings_Switch_Overlays_TrackPositionCircle_DriverAheadAndBehind(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverAheadAndBehind_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverAheadAndBehind_OnOff;
+        public static void ButtonBindings_Switch_Overlays_TrackPositionCircle_DriverLines(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverLines_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverLines_OnOff;
+        public static void ButtonBindings_Switch_Overlays_TrackPositionCircle_DriverNames(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverNames_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverNames_OnOff;
+        public static void ButtonBindings_Switch_Overlays_TrackPositionCircle_DriverPositionCircle(int arg) => ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverPositionCircle_OnOff = !ZenmeLorPlugin.ButtonBindings_Overlays_TrackPositionCircle_DriverPositionCircle_OnOff;
 
         /// <summary>
         /// Field and property initializers run before this body, so License_Tier is still "Free"
