@@ -1887,7 +1887,10 @@ namespace ZenmeLor.PluginSdk
                 var tier = License_NormalizeTier(License_Tier);
                 if (tier == license_LastAppliedTierNormalized) return;
                 license_LastAppliedTierNormalized = tier;
-                OnPropertyChanged(nameof(License_Tier));
+                // Raised on the UI thread when there is one: the start screen's handler touches its controls.
+                var dispatcher = Application.Current?.Dispatcher;
+                if (dispatcher == null) OnPropertyChanged(nameof(License_Tier));
+                else dispatcher.BeginInvoke(new System.Action(() => OnPropertyChanged(nameof(License_Tier))));
             }, null, 1000, 1000);
         }
 
