@@ -9,7 +9,7 @@ namespace ZenmeLor.PluginSdk
         internal static bool ButtonBindings_Overlays_CI_Visable_OnOff;
         internal static bool ButtonBindings_Overlays_CarInformation_DamagePercentage_OnOff;
         internal static bool ButtonBindings_Overlays_DI_Visable_OnOff;
-        internal static bool ButtonBindings_Overlays_LB_ERS_OnOff;
+        internal static bool ButtonBindings_Overlays_LB_ERS_OnOff = true;
         internal static bool ButtonBindings_Overlays_LB_Visable_OnOff;
         internal static bool ButtonBindings_Overlays_OT_Banner_FIAStewardMessages_Visable_OnOff;
         internal static bool ButtonBindings_Overlays_OT_Banner_FastestLapandSectors_Visable_OnOff;
@@ -43,12 +43,12 @@ namespace ZenmeLor.PluginSdk
         internal static bool ButtonBindings_Overlays_OT_Turns_Visable_OnOff;
         internal static bool ButtonBindings_Overlays_OT_TyreDelta_Visable_OnOff;
         internal static bool ButtonBindings_Overlays_OT_TyreLife_Visable_OnOff;
-        internal static bool ButtonBindings_Overlays_SpeedTrap_CurrentDriver_OnOff;
-        internal static bool ButtonBindings_Overlays_Telemetry_ERS_OnOff;
-        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverAheadAndBehind_OnOff;
-        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverLines_OnOff;
-        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverNames_OnOff;
-        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverPositionCircle_OnOff;
+        internal static bool ButtonBindings_Overlays_SpeedTrap_CurrentDriver_OnOff = true;
+        internal static bool ButtonBindings_Overlays_Telemetry_ERS_OnOff = true;
+        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverAheadAndBehind_OnOff = true;
+        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverLines_OnOff = true;
+        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverNames_OnOff = true;
+        internal static bool ButtonBindings_Overlays_TrackPositionCircle_DriverPositionCircle_OnOff = true;
         internal static int? ChampionshipStanding_Drivers_TotalDrivers;
         internal static int? ChampionshipStanding_Teams_TotalTeams;
         internal static string DriverData_ChampionshipStanding_Driver_FirstName = "";
@@ -231,7 +231,6 @@ namespace ZenmeLor.PluginSdk
         internal static long LastSession_ClassificationData_FastestSector2_TimeinMS;
         internal static long LastSession_ClassificationData_FastestSector3_TimeinMS;
         internal static string PluginLicense = "";
-        internal static int RawData_Position;
         internal static long SessionData_Timing_Fastest_Lap_Previous_TimeinMS;
         internal static long SessionData_Timing_Fastest_Lap_TimeinMS;
         internal static long SessionData_Timing_Fastest_Sector1_Previous_TimeinMS;

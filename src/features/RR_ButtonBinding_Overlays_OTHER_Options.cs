@@ -55,7 +55,7 @@ namespace ZenmeLor.PluginSdk.features
 
             //Banner_FIAStewardMessages
 
-            pluginManager.SetPropertyValue("RRP.Slider.OT.Banner.FIAStewardMessages.Transparency.Value", type, settings.SliderOT_Banner_FastestLapandSectors_Value);
+            pluginManager.SetPropertyValue("RRP.Slider.OT.Banner.FIAStewardMessages.Transparency.Value", type, settings.SliderOT_Banner_FIAStewardMessages_Value);
 
             // OnOff
             if (settings.License_Tier == "Full")

@@ -71,7 +71,7 @@ namespace ZenmeLor.PluginSdk.features
             for (int i = 0; i < 22; i++)
             {
                 ZenmeLorPlugin.DriverData_Driver_PositionChangeArray_PositionAndRaceNumberStringOld[i] = null;
-                pluginManager.SetPropertyValue($"RRP.DriverPosition{ZenmeLorPlugin.RawData_Position:00}.Position.Change.PositionOld", type, ZenmeLorPlugin.DriverData_Driver_PositionChangeArray_PositionAndRaceNumberStringOld[i]);
+                pluginManager.SetPropertyValue($"RRP.DriverPosition{i + 1:00}.Position.Change.PositionOld", type, ZenmeLorPlugin.DriverData_Driver_PositionChangeArray_PositionAndRaceNumberStringOld[i]);
             }
         }
     }

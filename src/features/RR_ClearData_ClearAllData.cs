@@ -527,9 +527,9 @@ namespace ZenmeLor.PluginSdk.features
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.Floor"), type, "");
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FloorColor"), type, "#292929");
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FrontWingLeft"), type, "");
-            pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FrontWingColor"), type, "#292929");
+            pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FrontWingLeftColor"), type, "#292929");
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FrontWingRight"), type, "");
-            pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FrontWingColor"), type, "#292929");
+            pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.FrontWingRightColor"), type, "#292929");
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.RearWing"), type, "");
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.RearWingColor"), type, "#292929");
             pluginManager.SetPropertyValue(string.Format("RRP.CurrentDriver.CarTelemetry.Damage.Sidepod"), type, "");
