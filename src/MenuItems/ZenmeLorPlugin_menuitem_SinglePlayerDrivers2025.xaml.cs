@@ -848,14 +848,14 @@ namespace ZenmeLor.PluginSdk.MenuItems
         /// </summary>
         private void ExportSettings_2025_SinglePlayerDrivers(object sender, RoutedEventArgs e)
         {
-            // Collect all key-value pairs from the TextBox controls whose names start with NR.
+            // Collect all key-value pairs from the TextBox controls whose names start with F1_ or F2_.
             var dataToExport = new Dictionary<string, Dictionary<string, string>>();
 
             // The fields are found by reflection over this class's instance fields. Only TextBox
-            // fields whose name begins with "NR" are taken, so which boxes are exported depends
-            // entirely on that prefix.
+            // fields whose name begins with "F1_" or "F2_" are taken, so which boxes are exported
+            // depends entirely on that prefix.
             var relevantControls = this.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
-                .Where(f => f.FieldType == typeof(System.Windows.Controls.TextBox) && f.Name.StartsWith("NR"));
+                .Where(f => f.FieldType == typeof(System.Windows.Controls.TextBox) && (f.Name.StartsWith("F1_") || f.Name.StartsWith("F2_")));
 
             foreach (var control in relevantControls)
             {
@@ -864,9 +864,9 @@ namespace ZenmeLor.PluginSdk.MenuItems
                 var textBox = (System.Windows.Controls.TextBox)control.GetValue(this);
                 string key = control.Name;
 
-                // Worked example: a field named "NR02Foo" gives the group key "NR02". Substring(0,
-                // 4) throws on any name shorter than four characters.
-                string lastBitOfKey = key.Substring(0, 4); // Extract NR02, NR03, etc.
+                // Worked example: a field named "F1_2025_Alpine_Driver01Name" gives the group key
+                // "F1_2".
+                string lastBitOfKey = key.Substring(0, 4); // Extract F1_2, F2_2
 
                 // The first field seen with a given prefix creates its group. Later fields with
                 // the same prefix are added to that same group.
@@ -964,10 +964,10 @@ namespace ZenmeLor.PluginSdk.MenuItems
         /// </summary>
         private void ResetSettings_2025_SinglePlayerDrivers(object sender, RoutedEventArgs e)
         {
-            // The filter matches TextBox fields whose name starts with "NR"; boxes with other
-            // names are left untouched.
+            // The filter matches TextBox fields whose name starts with "F1_" or "F2_"; boxes with
+            // other names are left untouched.
             var relevantControls = this.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
-                .Where(f => f.FieldType == typeof(System.Windows.Controls.TextBox) && f.Name.StartsWith("NR"));
+                .Where(f => f.FieldType == typeof(System.Windows.Controls.TextBox) && (f.Name.StartsWith("F1_") || f.Name.StartsWith("F2_")));
 
             foreach (var control in relevantControls)
             {

@@ -746,15 +746,14 @@ namespace ZenmeLor.PluginSdk.MenuItems
             // fieldName → text }.
             var settings = new Dictionary<string, Dictionary<string, string>>();
             // The search includes non-public instance fields because fields generated from x:Name
-            // are internal. Only fields typed exactly as TextBox and whose names start with "NR"
-            // are taken.
+            // are internal. Only fields typed exactly as TextBox and whose names start with "F1_"
+            // or "F2_" are taken.
             foreach (var field in this.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                             .Where(f => f.FieldType == typeof(TextBox) && f.Name.StartsWith("NR")))
+                             .Where(f => f.FieldType == typeof(TextBox) && (f.Name.StartsWith("F1_") || f.Name.StartsWith("F2_"))))
             {
                 var name = field.Name;
                 // The group is the first four characters of the field name. For example, a field
-                // "NR01_Foo" goes into group "NR01". A name shorter than four characters would
-                // throw here, but the "NR" filter guarantees at least two.
+                // "F1_2024_Alpine_Driver01Name" goes into group "F1_2".
                 var groupKey = name.Substring(0, 4);
                 // Creates each group on first sight, so repeated prefixes share one inner
                 // dictionary. Field names are unique, so an inner key is never overwritten.
@@ -838,7 +837,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
         private void ResetSettings_2024_SinglePlayerDrivers(object sender, RoutedEventArgs e)
         {
             foreach (var field in this.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                             .Where(f => f.FieldType == typeof(TextBox) && f.Name.StartsWith("NR")))
+                             .Where(f => f.FieldType == typeof(TextBox) && (f.Name.StartsWith("F1_") || f.Name.StartsWith("F2_"))))
             {
                 ((TextBox)field.GetValue(this)).Clear();
             }
