@@ -382,5 +382,302 @@ namespace ZenmeLor.PluginSdk.MenuItems
                 FictionalTeam_F1_2025_Mclaren_logo.Text = openFileDialog.FileName;
             }
         }
+		private void FictionalTeam_F1_2025_Mclaren_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Mclaren_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_Mercedes_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Mercedes_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_Mercedes_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Mercedes_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_RacingBulls_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_RacingBulls_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_RacingBulls_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_RacingBulls_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_RedBull_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_RedBull_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_RedBull_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_RedBull_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_Sauber_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Sauber_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_Sauber_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Sauber_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_Williams_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Williams_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F1_2025_Williams_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F1_2025_Williams_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_AIXRacing_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_AIXRacing_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_AIXRacing_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_AIXRacing_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_ART_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_ART_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_ART_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_ART_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Campos_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Campos_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Campos_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Campos_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Dams_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Dams_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Dams_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Dams_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Hitech_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Hitech_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Hitech_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Hitech_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Invicta_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Invicta_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Invicta_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Invicta_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_MPMotorsport_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_MPMotorsport_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_MPMotorsport_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_MPMotorsport_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Prema_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Prema_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Prema_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Prema_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Rodin_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Rodin_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Rodin_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Rodin_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Trident_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Trident_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_Trident_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_Trident_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_VanAmersfoortRacing_logo_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_VanAmersfoortRacing_logo.Text = openFileDialog.FileName;
+            }
+        }
+		private void FictionalTeam_F2_2025_VanAmersfoortRacing_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+            if (openFileDialog.ShowDialog() == true)
+            {
+                FictionalTeam_F2_2025_VanAmersfoortRacing_logoobserved.Text = openFileDialog.FileName;
+            }
+        }
     }
 }

@@ -8,6 +8,132 @@ namespace ZenmeLor.PluginSdk.MenuItems
     public partial class ZenmeLorPlugin_menuitem_teams_2025
     {
         #region Reset Buttons Logic
+        private void ResetSettings_Alpine(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_Alpine_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamName;
+            FictionalTeam_F1_2025_Alpine_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamNameFull;
+            FictionalTeam_F1_2025_Alpine_logo.Clear();
+            FictionalTeam_F1_2025_Alpine_logoobserved.Clear();
+            FictionalTeam_F1_2025_Alpine_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColor);
+            FictionalTeam_F1_2025_Alpine_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColorSecondary);
+            FictionalTeam_F1_2025_Alpine_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Alpine_TeamColorObserved);
+        }
+
+        private void ResetSettings_AstonMartin(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_AstonMartin_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamName;
+            FictionalTeam_F1_2025_AstonMartin_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamNameFull;
+            FictionalTeam_F1_2025_AstonMartin_logo.Clear();
+            FictionalTeam_F1_2025_AstonMartin_logoobserved.Clear();
+            FictionalTeam_F1_2025_AstonMartin_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColor);
+            FictionalTeam_F1_2025_AstonMartin_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColorSecondary);
+            FictionalTeam_F1_2025_AstonMartin_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_AstonMartin_TeamColorObserved);
+        }
+
+        private void ResetSettings_Ferrari(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_Ferrari_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamName;
+            FictionalTeam_F1_2025_Ferrari_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamNameFull;
+            FictionalTeam_F1_2025_Ferrari_logo.Clear();
+            FictionalTeam_F1_2025_Ferrari_logoobserved.Clear();
+            FictionalTeam_F1_2025_Ferrari_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColor);
+            FictionalTeam_F1_2025_Ferrari_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColorSecondary);
+            FictionalTeam_F1_2025_Ferrari_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Ferrari_TeamColorObserved);
+        }
+
+        private void ResetSettings_Haas(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_Haas_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_Haas_TeamName;
+            FictionalTeam_F1_2025_Haas_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_Haas_TeamNameFull;
+            FictionalTeam_F1_2025_Haas_logo.Clear();
+            FictionalTeam_F1_2025_Haas_logoobserved.Clear();
+            FictionalTeam_F1_2025_Haas_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColor);
+            FictionalTeam_F1_2025_Haas_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColorSecondary);
+            FictionalTeam_F1_2025_Haas_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Haas_TeamColorObserved);
+        }
+
+        private void ResetSettings_Mclaren(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_Mclaren_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamName;
+            FictionalTeam_F1_2025_Mclaren_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamNameFull;
+            FictionalTeam_F1_2025_Mclaren_logo.Clear();
+            FictionalTeam_F1_2025_Mclaren_logoobserved.Clear();
+            FictionalTeam_F1_2025_Mclaren_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColor);
+            FictionalTeam_F1_2025_Mclaren_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColorSecondary);
+            FictionalTeam_F1_2025_Mclaren_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mclaren_TeamColorObserved);
+        }
+
+        private void ResetSettings_Mercedes(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_Mercedes_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamName;
+            FictionalTeam_F1_2025_Mercedes_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamNameFull;
+            FictionalTeam_F1_2025_Mercedes_logo.Clear();
+            FictionalTeam_F1_2025_Mercedes_logoobserved.Clear();
+            FictionalTeam_F1_2025_Mercedes_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColor);
+            FictionalTeam_F1_2025_Mercedes_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColorSecondary);
+            FictionalTeam_F1_2025_Mercedes_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Mercedes_TeamColorObserved);
+        }
+
+        private void ResetSettings_RB(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_RacingBulls_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamName;
+            FictionalTeam_F1_2025_RacingBulls_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamNameFull;
+            FictionalTeam_F1_2025_RacingBulls_logo.Clear();
+            FictionalTeam_F1_2025_RacingBulls_logoobserved.Clear();
+            FictionalTeam_F1_2025_RacingBulls_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColor);
+            FictionalTeam_F1_2025_RacingBulls_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColorSecondary);
+            FictionalTeam_F1_2025_RacingBulls_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RacingBulls_TeamColorObserved);
+        }
+
+        private void ResetSettings_RedBull(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_RedBull_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamName;
+            FictionalTeam_F1_2025_RedBull_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamNameFull;
+            FictionalTeam_F1_2025_RedBull_logo.Clear();
+            FictionalTeam_F1_2025_RedBull_logoobserved.Clear();
+            FictionalTeam_F1_2025_RedBull_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColor);
+            FictionalTeam_F1_2025_RedBull_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColorSecondary);
+            FictionalTeam_F1_2025_RedBull_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_RedBull_TeamColorObserved);
+        }
+
+        private void ResetSettings_Sauber(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2025_Sauber_TeamName.Text = ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamName;
+            FictionalTeam_F1_2025_Sauber_TeamNameFull.Text = ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamNameFull;
+            FictionalTeam_F1_2025_Sauber_logo.Clear();
+            FictionalTeam_F1_2025_Sauber_logoobserved.Clear();
+            FictionalTeam_F1_2025_Sauber_TeamColor.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColor);
+            FictionalTeam_F1_2025_Sauber_TeamColorSecondary.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColorSecondary);
+            FictionalTeam_F1_2025_Sauber_TeamColorObserved.SelectedColor = (System.Windows.Media.Color)
+                System.Windows.Media.ColorConverter.ConvertFromString(ZenmeLorPlugin.Teams_F1_2025_Sauber_TeamColorObserved);
+        }
+
         /// <summary>
         /// Resets one team to the defaults held in ZenmeLorPlugin and turns its logo and visibility
         /// options off. The steps run in order with no rollback. If one of the colour conversions

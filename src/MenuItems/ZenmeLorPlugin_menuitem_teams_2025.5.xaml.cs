@@ -302,7 +302,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
         {
             // The button is not stored in a field. Its click handler is the only link from the
             // page to the team it resets.
-            var button = new Button();
+            var button = new Button { Content = "Reset" };
             button.Click += click;
             _layoutRoot.Children.Add(button);
         }
