@@ -359,5 +359,368 @@ namespace ZenmeLor.PluginSdk.MenuItems
                 FictionalTeam_F1_2024_Mclaren_logo.Text = open.FileName;
             }
         }
+
+        private void FictionalTeam_F1_2024_Mclaren_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Mclaren_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_Mercedes_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Mercedes_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_Mercedes_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Mercedes_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_VCARB_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_VCARB_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_VCARB_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_VCARB_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_RedBull_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_RedBull_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_RedBull_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_RedBull_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_Sauber_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Sauber_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_Sauber_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Sauber_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_Williams_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Williams_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F1_2024_Williams_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F1_2024_Williams_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_AIXRacing_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_AIXRacing_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_AIXRacing_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_AIXRacing_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_ART_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_ART_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_ART_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_ART_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Campos_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Campos_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Campos_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Campos_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Dams_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Dams_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Dams_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Dams_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Hitech_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Hitech_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Hitech_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Hitech_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Invicta_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Invicta_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Invicta_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Invicta_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_MPMotorsport_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_MPMotorsport_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_MPMotorsport_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_MPMotorsport_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Prema_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Prema_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Prema_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Prema_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Rodin_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Rodin_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Rodin_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Rodin_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Trident_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Trident_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_Trident_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_Trident_logoobserved.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_logo_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_VanAmersfoortRacing_logo.Text = open.FileName;
+            }
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved_Click(object sender, RoutedEventArgs e)
+        {
+            Microsoft.Win32.OpenFileDialog open = new Microsoft.Win32.OpenFileDialog();
+            open.Filter = "Image files (*.png)|*.png|All files (*.*)|*.*";
+
+            if (open.ShowDialog().GetValueOrDefault())
+            {
+                FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved.Text = open.FileName;
+            }
+        }
     }
 }

@@ -156,479 +156,76 @@ namespace ZenmeLor.PluginSdk.MenuItems
             FictionalTeam_F1_2024_Sauber_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
             FictionalTeam_F1_2024_Sauber_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
         }
-        /// <summary>
-        /// Restores the Williams defaults.
-        /// </summary>
-        private void ResetSettings_Williams(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F1_2024_Williams_TeamName.Text = "Williams";
-            FictionalTeam_F1_2024_Williams_TeamNameFull.Text = "";
-            FictionalTeam_F1_2024_Williams_logoobserved.Text = "Williams.png";
-            FictionalTeam_F1_2024_Williams_logo.Text = "Williams.png";
-            FictionalTeam_F1_2024_Williams_TeamColor.SelectedColor = Color.FromArgb(255, 0x21, 0xa3, 0xd4);
-            // A literal with a leading zero, such as 05, is plain decimal in C#, not octal. This
-            // colour is therefore 5, 20, 0x44 (68).
-            FictionalTeam_F1_2024_Williams_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 05, 20, 0x44);
-            FictionalTeam_F1_2024_Williams_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x21, 0xa3, 0xd4);
-
-
-        }
-
 
         /// <summary>
-        /// F2 resets set the primary, secondary and observed colours to one identical value. Any
-        /// later difference between them comes only from user edits.
+        /// Assigned by BuildTeamEditors through its out parameters; null until InitializeComponent runs.
         /// </summary>
-        private void ResetSettings_AIXRacing(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_AIXRacing_TeamName.Text = "AIX Racing";
-            FictionalTeam_F2_2024_AIXRacing_TeamNameFull.Text = "";
-            // The file name case ("Aixracing.png") differs from the display name. On a
-            // case-sensitive lookup the file must be named exactly this way.
-            FictionalTeam_F2_2024_AIXRacing_logoobserved.Text = "Aixracing.png";
-            FictionalTeam_F2_2024_AIXRacing_logo.Text = "Aixracing.png";
-            // Mixed notation: 0x1d, 0xfd and decimal 193 (0xc1).
-            FictionalTeam_F2_2024_AIXRacing_TeamColor.SelectedColor = Color.FromArgb(255, 0x1d, 0xfd, 193);
-            FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1d, 0xfd, 193);
-            FictionalTeam_F2_2024_AIXRacing_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x1d, 0xfd, 193);
-        }
-        /// <summary>
-        /// Restores the ART defaults. Every channel is written in decimal: 96, 111, 115.
-        /// </summary>
-        private void ResetSettings_ART(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_ART_TeamName.Text = "ART";
-            FictionalTeam_F2_2024_ART_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_ART_logoobserved.Text = "ART.png";
-            FictionalTeam_F2_2024_ART_logo.Text = "ART.png";
-            FictionalTeam_F2_2024_ART_TeamColor.SelectedColor = Color.FromArgb(255, 96, 111, 115);
-            FictionalTeam_F2_2024_ART_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 96, 111, 115);
-            FictionalTeam_F2_2024_ART_TeamColorObserved.SelectedColor = Color.FromArgb(255, 96, 111, 115);
-        }
-        /// <summary>
-        /// Restores Campos Racing. The display name adds "Racing" while the logo keeps the short
-        /// name.
-        /// </summary>
-        private void ResetSettings_Campos(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Campos_TeamName.Text = "Campos Racing";
-            FictionalTeam_F2_2024_Campos_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Campos_logoobserved.Text = "Campos.png";
-            FictionalTeam_F2_2024_Campos_logo.Text = "Campos.png";
-            FictionalTeam_F2_2024_Campos_TeamColor.SelectedColor = Color.FromArgb(255, 0x18, 0x1d, 0x26);
-            FictionalTeam_F2_2024_Campos_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x18, 0x1d, 0x26);
-            FictionalTeam_F2_2024_Campos_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x18, 0x1d, 0x26);
-        }
-        /// <summary>
-        /// Restores DAMS. 0x00 for green together with 255 for blue, all three pickers the same.
-        /// </summary>
-        private void ResetSettings_Dams(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Dams_TeamName.Text = "DAMS";
-            FictionalTeam_F2_2024_Dams_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Dams_logoobserved.Text = "Dams.png";
-            FictionalTeam_F2_2024_Dams_logo.Text = "Dams.png";
-            FictionalTeam_F2_2024_Dams_TeamColor.SelectedColor = Color.FromArgb(255, 0x4f, 0x00, 255);
-            FictionalTeam_F2_2024_Dams_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x4f, 0x00, 255);
-            FictionalTeam_F2_2024_Dams_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x4f, 0x00, 255);
-        }
-        /// <summary>
-        /// Restores Hitech. The logo file name does not follow the TeamName.png pattern used
-        /// elsewhere, so it has to be kept exactly as written.
-        /// </summary>
-        private void ResetSettings_Hitech(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Hitech_TeamName.Text = "Hitech";
-            FictionalTeam_F2_2024_Hitech_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Hitech_logoobserved.Text = "hitech-gp-new-logo_converted.png";
-            FictionalTeam_F2_2024_Hitech_logo.Text = "hitech-gp-new-logo_converted.png";
-            FictionalTeam_F2_2024_Hitech_TeamColor.SelectedColor = Color.FromArgb(255, 11, 151, 233);
-            FictionalTeam_F2_2024_Hitech_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 11, 151, 233);
-            FictionalTeam_F2_2024_Hitech_TeamColorObserved.SelectedColor = Color.FromArgb(255, 11, 151, 233);
-        }
-        /// <summary>
-        /// Restores Invicta, with one colour for all three pickers.
-        /// </summary>
-        private void ResetSettings_Invicta(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Invicta_TeamName.Text = "Invicta";
-            FictionalTeam_F2_2024_Invicta_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Invicta_logoobserved.Text = "Invicta.png";
-            FictionalTeam_F2_2024_Invicta_logo.Text = "Invicta.png";
-            FictionalTeam_F2_2024_Invicta_TeamColor.SelectedColor = Color.FromArgb(255, 0xf3, 0xf6, 0x32);
-            FictionalTeam_F2_2024_Invicta_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xf3, 0xf6, 0x32);
-            FictionalTeam_F2_2024_Invicta_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xf3, 0xf6, 0x32);
-        }
-        /// <summary>
-        /// Restores MP Motorsport. The logo file name is "MPmotorsport.png", with a lowercase m.
-        /// </summary>
-        private void ResetSettings_MPMotorsport(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_MPMotorsport_TeamName.Text = "MP Motorsport";
-            FictionalTeam_F2_2024_MPMotorsport_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_MPMotorsport_logoobserved.Text = "MPmotorsport.png";
-            FictionalTeam_F2_2024_MPMotorsport_logo.Text = "MPmotorsport.png";
-            FictionalTeam_F2_2024_MPMotorsport_TeamColor.SelectedColor = Color.FromArgb(255, 0x80, 0x5a, 0xba);
-            FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x80, 0x5a, 0xba);
-            FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x80, 0x5a, 0xba);
-        }
-        /// <summary>
-        /// Restores PREMA Racing. The logo file name is upper case, "PREMA.png".
-        /// </summary>
-        private void ResetSettings_Prema(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Prema_TeamName.Text = "PREMA Racing";
-            FictionalTeam_F2_2024_Prema_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Prema_logoobserved.Text = "PREMA.png";
-            FictionalTeam_F2_2024_Prema_logo.Text = "PREMA.png";
-            FictionalTeam_F2_2024_Prema_TeamColor.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
-            FictionalTeam_F2_2024_Prema_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
-            FictionalTeam_F2_2024_Prema_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
-        }
-        /// <summary>
-        /// Restores Rodin. Its three colours are the same values used by the Prema reset.
-        /// </summary>
-        private void ResetSettings_Rodin(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Rodin_TeamName.Text = "Rodin";
-            FictionalTeam_F2_2024_Rodin_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Rodin_logoobserved.Text = "Rodin.png";
-            FictionalTeam_F2_2024_Rodin_logo.Text = "Rodin.png";
-            FictionalTeam_F2_2024_Rodin_TeamColor.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
-            FictionalTeam_F2_2024_Rodin_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
-            FictionalTeam_F2_2024_Rodin_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xce, 0x49, 0x00);
-        }
-        /// <summary>
-        /// Restores Trident, with one colour for all three pickers.
-        /// </summary>
-        private void ResetSettings_Trident(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_Trident_TeamName.Text = "Trident";
-            FictionalTeam_F2_2024_Trident_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_Trident_logoobserved.Text = "Trident.png";
-            FictionalTeam_F2_2024_Trident_logo.Text = "Trident.png";
-            FictionalTeam_F2_2024_Trident_TeamColor.SelectedColor = Color.FromArgb(255, 0xb7, 0xe5, 0x8b);
-            FictionalTeam_F2_2024_Trident_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xb7, 0xe5, 0x8b);
-            FictionalTeam_F2_2024_Trident_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xb7, 0xe5, 0x8b);
-        }
-        /// <summary>
-        /// Restores Van Amersfoort Racing, with one colour for all three pickers.
-        /// </summary>
-        private void ResetSettings_VanAmersfoortRacing(object sender, RoutedEventArgs e)
-        {
-            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName.Text = "Van Amersfoort Racing";
-            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull.Text = "";
-            FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved.Text = "VanAmersfoortRacing.png";
-            FictionalTeam_F2_2024_VanAmersfoortRacing_logo.Text = "VanAmersfoortRacing.png";
-            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor.SelectedColor = Color.FromArgb(255, 0xda, 0x4d, 0x91);
-            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xda, 0x4d, 0x91);
-            FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xda, 0x4d, 0x91);
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Alpine_TeamName, FictionalTeam_F1_2024_Alpine_TeamNameFull, FictionalTeam_F1_2024_Alpine_logo, FictionalTeam_F1_2024_Alpine_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Alpine_TeamColor, FictionalTeam_F1_2024_Alpine_TeamColorSecondary, FictionalTeam_F1_2024_Alpine_TeamColorObserved;
 
-        /// <summary>
-        /// These SelectedColorChanged handlers only cast the sender. The cast throws
-        /// InvalidCastException if the handler is attached to anything other than an Xceed
-        /// ColorPicker. AddTeamEditor only ever attaches them to ColorPickers. They also run
-        /// whenever a reset assigns SelectedColor, not only when the user edits a colour.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Alpine_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_AstonMartin_TeamName, FictionalTeam_F1_2024_AstonMartin_TeamNameFull, FictionalTeam_F1_2024_AstonMartin_logo, FictionalTeam_F1_2024_AstonMartin_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_AstonMartin_TeamColor, FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary, FictionalTeam_F1_2024_AstonMartin_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Alpine_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Ferrari_TeamName, FictionalTeam_F1_2024_Ferrari_TeamNameFull, FictionalTeam_F1_2024_Ferrari_logo, FictionalTeam_F1_2024_Ferrari_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Ferrari_TeamColor, FictionalTeam_F1_2024_Ferrari_TeamColorSecondary, FictionalTeam_F1_2024_Ferrari_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Alpine_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Haas_TeamName, FictionalTeam_F1_2024_Haas_TeamNameFull, FictionalTeam_F1_2024_Haas_logo, FictionalTeam_F1_2024_Haas_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Haas_TeamColor, FictionalTeam_F1_2024_Haas_TeamColorSecondary, FictionalTeam_F1_2024_Haas_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_AstonMartin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Mclaren_TeamName, FictionalTeam_F1_2024_Mclaren_TeamNameFull, FictionalTeam_F1_2024_Mclaren_logo, FictionalTeam_F1_2024_Mclaren_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Mclaren_TeamColor, FictionalTeam_F1_2024_Mclaren_TeamColorSecondary, FictionalTeam_F1_2024_Mclaren_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Mercedes_TeamName, FictionalTeam_F1_2024_Mercedes_TeamNameFull, FictionalTeam_F1_2024_Mercedes_logo, FictionalTeam_F1_2024_Mercedes_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Mercedes_TeamColor, FictionalTeam_F1_2024_Mercedes_TeamColorSecondary, FictionalTeam_F1_2024_Mercedes_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_AstonMartin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_VCARB_TeamName, FictionalTeam_F1_2024_VCARB_TeamNameFull, FictionalTeam_F1_2024_VCARB_logo, FictionalTeam_F1_2024_VCARB_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_VCARB_TeamColor, FictionalTeam_F1_2024_VCARB_TeamColorSecondary, FictionalTeam_F1_2024_VCARB_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Ferrari_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_RedBull_TeamName, FictionalTeam_F1_2024_RedBull_TeamNameFull, FictionalTeam_F1_2024_RedBull_logo, FictionalTeam_F1_2024_RedBull_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_RedBull_TeamColor, FictionalTeam_F1_2024_RedBull_TeamColorSecondary, FictionalTeam_F1_2024_RedBull_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Ferrari_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Sauber_TeamName, FictionalTeam_F1_2024_Sauber_TeamNameFull, FictionalTeam_F1_2024_Sauber_logo, FictionalTeam_F1_2024_Sauber_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Sauber_TeamColor, FictionalTeam_F1_2024_Sauber_TeamColorSecondary, FictionalTeam_F1_2024_Sauber_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Ferrari_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F1_2024_Williams_TeamName, FictionalTeam_F1_2024_Williams_TeamNameFull, FictionalTeam_F1_2024_Williams_logo, FictionalTeam_F1_2024_Williams_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F1_2024_Williams_TeamColor, FictionalTeam_F1_2024_Williams_TeamColorSecondary, FictionalTeam_F1_2024_Williams_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Haas_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_AIXRacing_TeamName, FictionalTeam_F2_2024_AIXRacing_TeamNameFull, FictionalTeam_F2_2024_AIXRacing_logo, FictionalTeam_F2_2024_AIXRacing_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_AIXRacing_TeamColor, FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary, FictionalTeam_F2_2024_AIXRacing_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Haas_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_ART_TeamName, FictionalTeam_F2_2024_ART_TeamNameFull, FictionalTeam_F2_2024_ART_logo, FictionalTeam_F2_2024_ART_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_ART_TeamColor, FictionalTeam_F2_2024_ART_TeamColorSecondary, FictionalTeam_F2_2024_ART_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Haas_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Campos_TeamName, FictionalTeam_F2_2024_Campos_TeamNameFull, FictionalTeam_F2_2024_Campos_logo, FictionalTeam_F2_2024_Campos_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Campos_TeamColor, FictionalTeam_F2_2024_Campos_TeamColorSecondary, FictionalTeam_F2_2024_Campos_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Mclaren_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Dams_TeamName, FictionalTeam_F2_2024_Dams_TeamNameFull, FictionalTeam_F2_2024_Dams_logo, FictionalTeam_F2_2024_Dams_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Dams_TeamColor, FictionalTeam_F2_2024_Dams_TeamColorSecondary, FictionalTeam_F2_2024_Dams_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Mclaren_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Hitech_TeamName, FictionalTeam_F2_2024_Hitech_TeamNameFull, FictionalTeam_F2_2024_Hitech_logo, FictionalTeam_F2_2024_Hitech_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Hitech_TeamColor, FictionalTeam_F2_2024_Hitech_TeamColorSecondary, FictionalTeam_F2_2024_Hitech_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Mclaren_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Invicta_TeamName, FictionalTeam_F2_2024_Invicta_TeamNameFull, FictionalTeam_F2_2024_Invicta_logo, FictionalTeam_F2_2024_Invicta_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Invicta_TeamColor, FictionalTeam_F2_2024_Invicta_TeamColorSecondary, FictionalTeam_F2_2024_Invicta_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Mercedes_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_MPMotorsport_TeamName, FictionalTeam_F2_2024_MPMotorsport_TeamNameFull, FictionalTeam_F2_2024_MPMotorsport_logo, FictionalTeam_F2_2024_MPMotorsport_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_MPMotorsport_TeamColor, FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary, FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Mercedes_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Prema_TeamName, FictionalTeam_F2_2024_Prema_TeamNameFull, FictionalTeam_F2_2024_Prema_logo, FictionalTeam_F2_2024_Prema_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Prema_TeamColor, FictionalTeam_F2_2024_Prema_TeamColorSecondary, FictionalTeam_F2_2024_Prema_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_Mercedes_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Rodin_TeamName, FictionalTeam_F2_2024_Rodin_TeamNameFull, FictionalTeam_F2_2024_Rodin_logo, FictionalTeam_F2_2024_Rodin_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Rodin_TeamColor, FictionalTeam_F2_2024_Rodin_TeamColorSecondary, FictionalTeam_F2_2024_Rodin_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_VCARB_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_Trident_TeamName, FictionalTeam_F2_2024_Trident_TeamNameFull, FictionalTeam_F2_2024_Trident_logo, FictionalTeam_F2_2024_Trident_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_Trident_TeamColor, FictionalTeam_F2_2024_Trident_TeamColorSecondary, FictionalTeam_F2_2024_Trident_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_VCARB_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
+        internal System.Windows.Controls.TextBox FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull, FictionalTeam_F2_2024_VanAmersfoortRacing_logo, FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved;
+        internal Xceed.Wpf.Toolkit.ColorPicker FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary, FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved;
 
-        private void FictionalTeam_F1_2024_VCARB_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
+        private void InitializeComponent()
         {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_RedBull_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_RedBull_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_RedBull_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_Sauber_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_Sauber_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_Sauber_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_Williams_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_Williams_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F1_2024_Williams_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_AIXRacing_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_AIXRacing_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_AIXRacing_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Campos_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Campos_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Campos_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Dams_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Dams_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Dams_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Hitech_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Hitech_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Hitech_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Invicta_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Invicta_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Invicta_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_MPMotorsport_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_MPMotorsport_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_MPMotorsport_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Prema_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Prema_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Prema_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Rodin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Rodin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Rodin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Trident_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Trident_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_Trident_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
-        }
-
-        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Windows.Media.Color?> e)
-        {
-            var colorPicker = (Xceed.Wpf.Toolkit.ColorPicker)sender;
+            Content = BuildTeamEditors();
         }
 
         /// <summary>
