@@ -32,9 +32,9 @@ namespace ZenmeLor.PluginSdk.MenuItems
 
 			// Each assignment raises ValueChanged whenever the value differs from the slider's
 			// current one, and the handler writes Slider.Value back to the same setting. A saved
-			// value outside the slider's range is coerced into the range (0 to 10 by default,
-			// since the XAML sets no Minimum or Maximum). The handler then stores the coerced
-			// value, so a saved 12 becomes 10 the moment the page is built. Each slider pairs with
+			// value outside the slider's range (0 to 100, set in the XAML) is coerced into the
+			// range. The handler then stores the coerced value, so a saved 120 becomes 100 the
+			// moment the page is built. Each slider pairs with
 			// exactly one setting, so the order of these lines does not matter.
 			SliderCI.Value = Plugin.Settings.SliderCI_Value;
 			SliderDI.Value = Plugin.Settings.SliderDI_Value;

@@ -76,6 +76,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
                 {"Trident (2024)", ("#5B01BB", "#273D90","White", "F2_2024_Trident","25")},
                 {"Trident (2025)", ("#5B01BB", "#273D90","White", "F2_2025_Trident","25")},
                 {"Van Amersfoort Racing (2024)", ("Black", "#F16D2D","#F16D2D", "F2_2024_VanAmersfoortRacing","25")},
+                {"Van Amersfoort Racing (2025)", ("Black", "#F16D2D","#F16D2D", "F2_2025_VanAmersfoortRacing","25")},
             };
 
             // Bind settings
@@ -145,9 +146,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
 
         private void UpdateIdlescreenColors()
         {
-            // Does nothing when the stored style name has no teamConfig entry. "Van Amersfoort
-            // Racing (2025)" is offered in the combo box but has no entry, so picking it leaves
-            // colours, icon and transparency at their previous values.
+            // Does nothing when the stored style name has no teamConfig entry.
             if (teamConfig.TryGetValue(Plugin.Settings.Idlescreen_Teamname, out var config))
             {
                 // For "Custom Style" the three colours come from the number colour pickers as they

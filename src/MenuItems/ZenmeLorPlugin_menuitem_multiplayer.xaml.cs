@@ -16,6 +16,7 @@ namespace ZenmeLor.PluginSdk.MenuItems
         {
             InitializeComponent();
             Plugin = plugin;
+            this.DataContext = Plugin.Settings;
         }
 
         /// <summary>
