@@ -36,9 +36,6 @@ namespace SimHub.Plugins
         /// <summary>Folder that holds each plug-in's settings file.</summary>
         public string SettingsFolder { get; set; } = Path.Combine("PluginsData", "Common");
 
-        /// <summary>True once a plug-in asked the host to close.</summary>
-        public bool ExitRequested { get; private set; }
-
         public void SetPropertyValue(string propertyName, Type pluginType, object value)
         {
             lock (properties) properties[propertyName] = value;
@@ -59,14 +56,9 @@ namespace SimHub.Plugins
             actions[actionName] = action;
         }
 
-        public void TriggerAction(string actionName)
-        {
-            if (actions.TryGetValue(actionName, out var action)) action(this, actionName);
-        }
-
+        // The stand-in host has no application to close or restart.
         public void RequestApplicationExit(bool restart)
         {
-            ExitRequested = true;
         }
 
         public T ReadSettings<T>(string name, Func<T> create)
