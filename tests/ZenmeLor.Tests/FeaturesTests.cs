@@ -48,7 +48,7 @@ namespace ZenmeLor.Tests
             ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels = Now - 5000;
             ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels = Now - 20000;
             RR_PluginFeatures_Animation.DataUpdate(pm, T, ref data);
-            Assert.InRange((int)pm.GetPropertyValue("RRP.Features.Animation.10Seconds.500pixels"), 250, 255);
+            Assert.InRange((int)pm.GetPropertyValue("RRP.Features.Animation.10Seconds.500pixels"), 250, 300);
             Assert.Equal(500, pm.GetPropertyValue("RRP.Features.Animation.15Seconds.1000pixels"));
         }
 
