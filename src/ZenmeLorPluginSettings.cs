@@ -702,10 +702,11 @@ namespace ZenmeLor.PluginSdk
         public string Idlescreen_TeamIcon = "ZenmeLorSimracing"; 
         public string Idlescreen_TeamIcon_Name = "ZenmeLorSimracing"; 
         /// <summary>
-        /// The public converted value and the private raw slider value both start at 25. When
-        /// either default changes, keep the two equal so a fresh object starts out consistent.
+        /// The raw slider value starts at 25 and the converted value, a fraction, at 0.25. When
+        /// either default changes, keep the converted one at a hundredth of the slider so a fresh
+        /// object starts out consistent.
         /// </summary>
-        public double Slider_Idlescreen_Background_Converted = 25.00; 
+        public double Slider_Idlescreen_Background_Converted = 0.25; 
         private double slider_Idlescreen_Background = 25.00;
         public double Slider_Idlescreen_Background { get => slider_Idlescreen_Background; set { slider_Idlescreen_Background = value; OnPropertyChanged(nameof(Slider_Idlescreen_Background)); } }
         /// <summary>
@@ -1797,20 +1798,20 @@ namespace ZenmeLor.PluginSdk
         public int? CST_Page01_Points013 { get; set; }
         public int? CST_Page01_Points014 { get; set; }
 
-        public bool ButtonSlider_CST_Page01_IconEnabled001_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled002_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled003_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled004_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled005_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled006_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled007_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled008_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled009_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled010_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled011_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled012_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled013_Visable { get; set; }
-        public bool ButtonSlider_CST_Page01_IconEnabled014_Visable { get; set; }
+        public bool ButtonSlider_CST_Page01_IconEnabled001_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath001);
+        public bool ButtonSlider_CST_Page01_IconEnabled002_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath002);
+        public bool ButtonSlider_CST_Page01_IconEnabled003_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath003);
+        public bool ButtonSlider_CST_Page01_IconEnabled004_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath004);
+        public bool ButtonSlider_CST_Page01_IconEnabled005_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath005);
+        public bool ButtonSlider_CST_Page01_IconEnabled006_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath006);
+        public bool ButtonSlider_CST_Page01_IconEnabled007_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath007);
+        public bool ButtonSlider_CST_Page01_IconEnabled008_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath008);
+        public bool ButtonSlider_CST_Page01_IconEnabled009_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath009);
+        public bool ButtonSlider_CST_Page01_IconEnabled010_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath010);
+        public bool ButtonSlider_CST_Page01_IconEnabled011_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath011);
+        public bool ButtonSlider_CST_Page01_IconEnabled012_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath012);
+        public bool ButtonSlider_CST_Page01_IconEnabled013_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath013);
+        public bool ButtonSlider_CST_Page01_IconEnabled014_Visable => !string.IsNullOrWhiteSpace(CST_Page01_IconPath014);
 
         /// <summary>
         /// The page toggles all start enabled. The F1 wheel dashboard has 6 pages, the leaderboard
