@@ -11,6 +11,9 @@ using ZenmeLor.PluginSdk.games.f125;
 
 namespace ZenmeLor.PluginSdk
 {
+    [PluginDescription("Turns F1 23/24/25 telemetry into properties and button actions for dashboards and overlays")]
+    [PluginAuthor("ZenmeLor")]
+    [PluginName("ZenmeLor")]
     public partial class ZenmeLorPlugin
     {
         public PluginManager PluginManager { get; set; }
@@ -31,12 +34,12 @@ namespace ZenmeLor.PluginSdk
         public void Init(PluginManager pluginManager)
         {
             PluginManager = pluginManager;
-            Settings = pluginManager.ReadSettings(nameof(ZenmeLorPluginSettings), () => new ZenmeLorPluginSettings());
+            Settings = this.ReadCommonSettings(nameof(ZenmeLorPluginSettings), () => new ZenmeLorPluginSettings());
         }
 
         public void End(PluginManager pluginManager)
         {
-            pluginManager.SaveSettings(nameof(ZenmeLorPluginSettings), Settings);
+            this.SaveCommonSettings(nameof(ZenmeLorPluginSettings), Settings);
         }
 
         public Control GetWPFSettingsControl(PluginManager pluginManager)

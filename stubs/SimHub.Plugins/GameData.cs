@@ -1,7 +1,5 @@
 // Stand-in for SimHub's game readers (GameReaderCommon and the Codemasters F1 packets): the
 // game data that SimHub hands to each DataUpdate, with the members the plug-in reads.
-using System.Collections.Generic;
-
 namespace GameReaderCommon
 {
     public class GameData
@@ -13,8 +11,6 @@ namespace GameReaderCommon
     public class StatusDataBase
     {
         public object RawData { get; set; }
-        public int OpponentsCount { get; set; }
-        public Dictionary<string, object> ExtraProperties { get; set; } = new Dictionary<string, object>();
 
         public object GetRawDataObject() => RawData;
     }

@@ -1,6 +1,8 @@
-// Stand-in for SimHub's plug-in host (SimHub.Plugins.PluginManager and the plug-in interfaces).
-// SimHub itself can't be had here: this keeps properties and actions in memory and stores a
-// plug-in's settings as JSON files, which is all the plug-in and the host example call.
+// Stand-in for SimHub's plug-in host, which can't be had here: the plug-in interfaces, the three
+// attributes that name a plug-in, a PluginManager that keeps properties and actions in memory,
+// ReadCommonSettings/SaveCommonSettings (a plug-in's settings as JSON files), the Styles controls
+// (SimHub.Plugins.Styles) and the log (SimHub.Logging.Current): all that the plug-in and the host
+// example call.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,9 +35,6 @@ namespace SimHub.Plugins
         private readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         private readonly Dictionary<string, Action<PluginManager, string>> actions = new Dictionary<string, Action<PluginManager, string>>();
 
-        /// <summary>Folder that holds each plug-in's settings file.</summary>
-        public string SettingsFolder { get; set; } = Path.Combine("PluginsData", "Common");
-
         public void SetPropertyValue(string propertyName, Type pluginType, object value)
         {
             lock (properties) properties[propertyName] = value;
@@ -60,18 +59,41 @@ namespace SimHub.Plugins
         public void RequestApplicationExit(bool restart)
         {
         }
+    }
 
-        public T ReadSettings<T>(string name, Func<T> create)
+    [AttributeUsage(AttributeTargets.Class)]
+    public class PluginDescriptionAttribute : Attribute
+    {
+        public PluginDescriptionAttribute(string description) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class PluginAuthorAttribute : Attribute
+    {
+        public PluginAuthorAttribute(string author) { }
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class PluginNameAttribute : Attribute
+    {
+        public PluginNameAttribute(string name) { }
+    }
+
+    public static class PluginSettingsExtensions
+    {
+        private static readonly string SettingsFolder = Path.Combine("PluginsData", "Common");
+
+        public static T ReadCommonSettings<T>(this IPlugin plugin, string settingsName, Func<T> valueFactory)
         {
-            string file = Path.Combine(SettingsFolder, name + ".json");
-            if (!File.Exists(file)) return create();
-            return JsonConvert.DeserializeObject<T>(File.ReadAllText(file)) ?? create();
+            string file = Path.Combine(SettingsFolder, settingsName + ".json");
+            if (!File.Exists(file)) return valueFactory();
+            return JsonConvert.DeserializeObject<T>(File.ReadAllText(file)) ?? valueFactory();
         }
 
-        public void SaveSettings<T>(string name, T settings)
+        public static void SaveCommonSettings<T>(this IPlugin plugin, string settingsName, T value)
         {
             Directory.CreateDirectory(SettingsFolder);
-            File.WriteAllText(Path.Combine(SettingsFolder, name + ".json"), JsonConvert.SerializeObject(settings, Formatting.Indented));
+            File.WriteAllText(Path.Combine(SettingsFolder, settingsName + ".json"), JsonConvert.SerializeObject(value, Formatting.Indented));
         }
     }
 }
