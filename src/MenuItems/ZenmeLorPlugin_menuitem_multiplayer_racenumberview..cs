@@ -286,10 +286,24 @@ namespace ZenmeLor.PluginSdk.MenuItems
             if (openFileDialog.ShowDialog() == true)
             {
                 var jsonData = File.ReadAllText(openFileDialog.FileName);
-                var importedData = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(jsonData);
+                Dictionary<string, Dictionary<string, string>> importedData;
+                try
+                {
+                    importedData = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(jsonData)
+                        ?? throw new JsonSerializationException("The file contains no settings.");
+                }
+                catch (JsonException ex)
+                {
+                    MessageBox.Show("The selected file could not be read as race number settings: " + ex.Message,
+                        "Import Race Number Settings", MessageBoxButton.OK, MessageBoxImage.Error);
+                    return;
+                }
 
                 foreach (var category in importedData)
                 {
+                    if (category.Value == null)
+                        continue;
+
                     foreach (var setting in category.Value)
                     {
                         string settingName = setting.Key;
