@@ -222,10 +222,19 @@ namespace ZenmeLor.PluginSdk.MenuItems
             };
             if (openFileDialog.ShowDialog() == true)
             {
-                string jsonContent = File.ReadAllText(openFileDialog.FileName);
-                // Must match the export shape: an object of slot objects, each mapping control
-                // names to strings.
-                var loadedObj = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>>(jsonContent);
+                System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> loadedObj;
+                try
+                {
+                    string jsonContent = File.ReadAllText(openFileDialog.FileName);
+                    // Must match the export shape: an object of slot objects, each mapping control
+                    // names to strings.
+                    loadedObj = JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>>(jsonContent);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is JsonException)
+                {
+                    MessageBox.Show("Could not import the file: " + ex.Message, "Import Online ID Settings", MessageBoxButton.OK, MessageBoxImage.Warning);
+                    return;
+                }
                 if (loadedObj == null)
                 {
                     return;
@@ -234,6 +243,8 @@ namespace ZenmeLor.PluginSdk.MenuItems
                 // is filled.
                 foreach (var oidrow in loadedObj)
                 {
+                    if (oidrow.Value == null)
+                        continue;
                     foreach (var fieldvaluerow in oidrow.Value)
                     {
                         string field = fieldvaluerow.Key;
