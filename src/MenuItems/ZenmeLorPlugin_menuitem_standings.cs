@@ -408,10 +408,24 @@ namespace ZenmeLor.PluginSdk.MenuItems
             {
                 var json = File.ReadAllText(dialog.FileName);
                 // Keys are control names; values are box text or a 1-based team number as text.
-                var data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(json);
+                Dictionary<string, Dictionary<string, string>> data;
+                try
+                {
+                    data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(json);
+                }
+                catch (JsonException)
+                {
+                    return;
+                }
+
+                if (data == null)
+                    return;
 
                 foreach (var section in data)
                 {
+                    if (section.Value == null)
+                        continue;
+
                     foreach (var kv in section.Value)
                     {
                         string name = kv.Key;
@@ -511,10 +525,24 @@ namespace ZenmeLor.PluginSdk.MenuItems
             if (dialog.ShowDialog() == true)
             {
                 var json = File.ReadAllText(dialog.FileName);
-                var data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(json);
+                Dictionary<string, Dictionary<string, string>> data;
+                try
+                {
+                    data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(json);
+                }
+                catch (JsonException)
+                {
+                    return;
+                }
+
+                if (data == null)
+                    return;
 
                 foreach (var section in data)
                 {
+                    if (section.Value == null)
+                        continue;
+
                     foreach (var kv in section.Value)
                     {
                         string name = kv.Key;
