@@ -49,9 +49,9 @@ namespace ZenmeLor.PluginSdk.features
                 // Copy the loop variable so each lambda captures its own page number rather than
                 // one shared variable.
                 int page = i;
-                // A direct page jump sets OptionTab only and leaves counter_OptionTabs alone, so
-                // Next/Previous continue from the page they last reached.
-                pluginManager.AddAction($"RRP.ButtonBindingAction.Switch.Overlay.Leaderboard.Page{page:00}", type, (a, b) => { pluginManager.SetPropertyValue("RRP.ButtonBinding.Switch.Overlay.Leaderboard.OptionTab", type, page); });
+                // A direct page jump sets OptionTab and counter_OptionTabs together, so
+                // Next/Previous continue from the page it shows.
+                pluginManager.AddAction($"RRP.ButtonBindingAction.Switch.Overlay.Leaderboard.Page{page:00}", type, (a, b) => { counter_OptionTabs = page - 1; pluginManager.SetPropertyValue("RRP.ButtonBinding.Switch.Overlay.Leaderboard.OptionTab", type, page); });
             }
         }
         private static void NavigateOptionTabs(PluginManager pluginManager, Type type, int direction, List<int> enabledOptionTabs)
