@@ -927,11 +927,27 @@ namespace ZenmeLor.PluginSdk.MenuItems
                 string jsonData = System.IO.File.ReadAllText(openFileDialog.FileName);
 
                 // Deserialize the JSON into a Dictionary
-                var importedData = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(jsonData);
+                Dictionary<string, Dictionary<string, string>> importedData;
+                try
+                {
+                    importedData = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(jsonData)
+                        ?? throw new JsonSerializationException("The file contains no settings.");
+                }
+                catch (JsonException ex)
+                {
+                    System.Windows.MessageBox.Show("The selected file could not be read as race number settings: " + ex.Message,
+                        "Import Race Number Settings", MessageBoxButton.OK, MessageBoxImage.Error);
+                    return;
+                }
 
                 // Map the data back to the corresponding TextBox controls
                 foreach (var group in importedData)
                 {
+                    if (group.Value == null)
+                    {
+                        continue;
+                    }
+
                     // The entries are applied in the order they appear in the file. If the same
                     // control name appears in two groups, the last one wins.
                     foreach (var kvp in group.Value)

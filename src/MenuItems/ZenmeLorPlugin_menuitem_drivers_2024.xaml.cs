@@ -802,13 +802,29 @@ namespace ZenmeLor.PluginSdk.MenuItems
                     // this handler.
                     var json = File.ReadAllText(openFileDialog.FileName);
                     // The JSON must be an object of objects with string values, matching the
-                    // export format. Other shapes make Json.NET throw during deserialization.
-                    var settings = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(json);
+                    // export format. Other shapes are reported and change nothing.
+                    Dictionary<string, Dictionary<string, string>> settings;
+                    try
+                    {
+                        settings = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, string>>>(json)
+                            ?? throw new JsonSerializationException("The file contains no settings.");
+                    }
+                    catch (JsonException ex)
+                    {
+                        MessageBox.Show("The selected file could not be read as race number settings: " + ex.Message,
+                            "Import Race Number Settings", MessageBoxButton.OK, MessageBoxImage.Error);
+                        return;
+                    }
 
                     // The group keys are ignored on import. Only the inner control names matter,
                     // so a file whose groups were renamed still applies.
                     foreach (var groupSettings in settings)
                     {
+                        if (groupSettings.Value == null)
+                        {
+                            continue;
+                        }
+
                         foreach (var kvp in groupSettings.Value)
                         {
                             var controlName = kvp.Key;
