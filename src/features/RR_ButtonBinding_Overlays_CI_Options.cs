@@ -51,13 +51,15 @@ namespace ZenmeLor.PluginSdk.features
                 NavigateOptionTabs(pluginManager, type, -1, enabledOptionTabs);
             });
             // Direct page actions Page01 to Page07 are formatted with two digits. They set the
-            // page without checking the enabled list or the counter.
+            // page and the counter without checking the enabled list, so Next/Previous continue
+            // from the page shown.
             for (int i = 1; i <= 7; i++)
             {
                 // The loop variable is copied so that each closure captures its own page number.
                 int page = i; 
                 pluginManager.AddAction(string.Format("RRP.ButtonBindingAction.Switch.Overlay.CarInformation.Page{0:00}", page), type, (a, b) =>
                 {
+                    counter_OptionTabs = page - 1;
                     pluginManager.SetPropertyValue(string.Format("RRP.ButtonBinding.Switch.Overlay.CarInformation.OptionTab"), type, page);
                 });
             }
