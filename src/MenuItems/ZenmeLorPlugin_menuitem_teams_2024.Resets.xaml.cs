@@ -10,6 +10,144 @@ namespace ZenmeLor.PluginSdk.MenuItems
     public partial class ZenmeLorPlugin_menuitem_teams_2024 : UserControl
     {
         /// <summary>
+        /// Restores the Alpine defaults. Every assignment below raises the matching TextChanged or
+        /// SelectedColorChanged handler, because those handlers are wired when the row is built.
+        /// The logo boxes are set in the order observed, then normal, so their change handlers fire
+        /// in that order.
+        /// </summary>
+        private void ResetSettings_Alpine(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Alpine_TeamName.Text = "Alpine";
+            // The full name is reset to an empty string, not to the short name. Code that reads it
+            // must treat empty as a valid value.
+            FictionalTeam_F1_2024_Alpine_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Alpine_logoobserved.Text = "Alpine.png";
+            FictionalTeam_F1_2024_Alpine_logo.Text = "Alpine.png";
+            // Alpha 255 makes every default fully opaque. The observed colour repeats the primary
+            // one, so after a reset the two pickers match until the user changes one of them.
+            FictionalTeam_F1_2024_Alpine_TeamColor.SelectedColor = Color.FromArgb(255, 0x46, 0x7b, 0xd2);
+            FictionalTeam_F1_2024_Alpine_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x11, 0x2f, 0x55);
+            FictionalTeam_F1_2024_Alpine_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x7b, 0xd2);
+        }
+        /// <summary>
+        /// Restores the Aston Martin defaults, using the same field order and the same colour
+        /// layout as the other F1 resets.
+        /// </summary>
+        private void ResetSettings_AstonMartin(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_AstonMartin_TeamName.Text = "Aston Martin";
+            FictionalTeam_F1_2024_AstonMartin_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_AstonMartin_logoobserved.Text = "AstonMartin.png";
+            FictionalTeam_F1_2024_AstonMartin_logo.Text = "AstonMartin.png";
+            // The blue channel is written in decimal. 155 is 0x9b, so this equals the hex triple
+            // 0x33, 0xcf, 0x9b.
+            FictionalTeam_F1_2024_AstonMartin_TeamColor.SelectedColor = Color.FromArgb(255, 0x33, 0xcf, 155);
+            // Writing 0x0 for the red channel gives 0.
+            FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x0, 0x29, 0x26);
+            FictionalTeam_F1_2024_AstonMartin_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x33, 0xcf, 155);
+        }
+        /// <summary>
+        /// Restores the Ferrari defaults. The primary and observed colours are kept equal.
+        /// </summary>
+        private void ResetSettings_Ferrari(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Ferrari_TeamName.Text = "Ferrari";
+            FictionalTeam_F1_2024_Ferrari_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Ferrari_logoobserved.Text = "Ferrari.png";
+            FictionalTeam_F1_2024_Ferrari_logo.Text = "Ferrari.png";
+            FictionalTeam_F1_2024_Ferrari_TeamColor.SelectedColor = Color.FromArgb(255, 0xf1, 0x31, 0x2d);
+            FictionalTeam_F1_2024_Ferrari_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0xe, 0xdb, 0xa9);
+            FictionalTeam_F1_2024_Ferrari_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xf1, 0x31, 0x2d);
+        }
+        /// <summary>
+        /// Restores the Haas defaults. The secondary colour is opaque black (0, 0, 0 with alpha
+        /// 255), not transparent.
+        /// </summary>
+        private void ResetSettings_Haas(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Haas_TeamName.Text = "Haas";
+            FictionalTeam_F1_2024_Haas_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Haas_logoobserved.Text = "Haas.png";
+            FictionalTeam_F1_2024_Haas_logo.Text = "Haas.png";
+            FictionalTeam_F1_2024_Haas_TeamColor.SelectedColor = Color.FromArgb(255, 0xb6, 0xba, 0xbf);
+            FictionalTeam_F1_2024_Haas_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x0, 0x0, 0x0);
+            FictionalTeam_F1_2024_Haas_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xb6, 0xba, 0xbf);
+        }
+        /// <summary>
+        /// Restores the McLaren defaults. The display name "McLaren" is spelled differently from
+        /// the field prefix "Mclaren". Lookups that go by display name must use the capital L.
+        /// </summary>
+        private void ResetSettings_Mclaren(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Mclaren_TeamName.Text = "McLaren";
+            FictionalTeam_F1_2024_Mclaren_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Mclaren_logoobserved.Text = "McLaren.png";
+            FictionalTeam_F1_2024_Mclaren_logo.Text = "McLaren.png";
+            FictionalTeam_F1_2024_Mclaren_TeamColor.SelectedColor = Color.FromArgb(255, 0xff, 0x80, 0x0);
+            // 0xf is 15, so this colour is 24, 22, 15.
+            FictionalTeam_F1_2024_Mclaren_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x18, 0x16, 0xf);
+            FictionalTeam_F1_2024_Mclaren_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0xff, 0x80, 0x0);
+        }
+        /// <summary>
+        /// Restores the Mercedes defaults.
+        /// </summary>
+        private void ResetSettings_Mercedes(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Mercedes_TeamName.Text = "Mercedes";
+            FictionalTeam_F1_2024_Mercedes_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Mercedes_logoobserved.Text = "Mercedes.png";
+            FictionalTeam_F1_2024_Mercedes_logo.Text = "Mercedes.png";
+            FictionalTeam_F1_2024_Mercedes_TeamColor.SelectedColor = Color.FromArgb(255, 0x30, 0xd1, 0xbb);
+            // The red channel is written in decimal. 12 is 0x0c.
+            FictionalTeam_F1_2024_Mercedes_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 12, 0x2a, 0x25);
+            FictionalTeam_F1_2024_Mercedes_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x30, 0xd1, 0xbb);
+        }
+        /// <summary>
+        /// Restores the VCARB controls even though the method is named RB.
+        /// </summary>
+        private void ResetSettings_RB(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_VCARB_TeamName.Text = "VCARB";
+            FictionalTeam_F1_2024_VCARB_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_VCARB_logoobserved.Text = "VCARB.png";
+            FictionalTeam_F1_2024_VCARB_logo.Text = "VCARB.png";
+            // The primary colour is written in decimal, while the observed one below is written in
+            // hex. 70, 139, 201 equals 0x46, 0x8b, 0xc9, so both pickers end with the same colour.
+            FictionalTeam_F1_2024_VCARB_TeamColor.SelectedColor = Color.FromArgb(255, 70, 139, 201);
+            FictionalTeam_F1_2024_VCARB_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
+            FictionalTeam_F1_2024_VCARB_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+        }
+        /// <summary>
+        /// Restores the Red Bull defaults. The logo file name is "RedBullRacing.png", which is not
+        /// the field prefix, so the file must be named exactly this.
+        /// </summary>
+        private void ResetSettings_RedBull(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_RedBull_TeamName.Text = "Red Bull Racing";
+            FictionalTeam_F1_2024_RedBull_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_RedBull_logoobserved.Text = "RedBullRacing.png";
+            FictionalTeam_F1_2024_RedBull_logo.Text = "RedBullRacing.png";
+            // 70, 139, 201 in decimal equals the 0x46, 0x8b, 0xc9 used for the observed colour, so
+            // both pickers end equal.
+            FictionalTeam_F1_2024_RedBull_TeamColor.SelectedColor = Color.FromArgb(255, 70, 139, 201);
+            FictionalTeam_F1_2024_RedBull_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
+            FictionalTeam_F1_2024_RedBull_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+        }
+        /// <summary>
+        /// Restores the Sauber defaults. All three colours are the same values used by the VCARB
+        /// and Red Bull resets.
+        /// </summary>
+        private void ResetSettings_Sauber(object sender, RoutedEventArgs e)
+        {
+            FictionalTeam_F1_2024_Sauber_TeamName.Text = "Sauber";
+            FictionalTeam_F1_2024_Sauber_TeamNameFull.Text = "";
+            FictionalTeam_F1_2024_Sauber_logoobserved.Text = "Sauber.png";
+            FictionalTeam_F1_2024_Sauber_logo.Text = "Sauber.png";
+            FictionalTeam_F1_2024_Sauber_TeamColor.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+            FictionalTeam_F1_2024_Sauber_TeamColorSecondary.SelectedColor = Color.FromArgb(255, 0x1b, 0x1b, 0x42);
+            FictionalTeam_F1_2024_Sauber_TeamColorObserved.SelectedColor = Color.FromArgb(255, 0x46, 0x8b, 0xc9);
+        }
+        /// <summary>
         /// Restores one team to its defaults. The controls are set rather than the settings, so
         /// each control's change handler writes the restored value into the settings. The two
         /// switches have no control set here, so they are written to the settings directly.
@@ -203,230 +341,5 @@ namespace ZenmeLor.PluginSdk.MenuItems
             Plugin.Settings.ButtonSlider_FictionalTeam_F2_2024_VanAmersfoortRacing_logosetting = false;
             Plugin.Settings.ButtonSlider_FictionalTeam_F2_2024_VanAmersfoortRacing_Visable = false;
         }
-
-        #region alpine_Team
-
-
-        /// <summary>
-        /// TextChanged fires on every keystroke, so the setting follows the box one character at a
-        /// time. An emptied box stores an empty string, not the default name.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Alpine_TeamNameChanged(object sender, TextChangedEventArgs e)
-        {
-            // The value is read from the control and not from the event args, so the stored name
-            // is always the box's current full text.
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamName = FictionalTeam_F1_2024_Alpine_TeamName.Text;
-        }
-        public void FictionalTeam_F1_2024_Alpine_TeamNameFullChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamNameFull = FictionalTeam_F1_2024_Alpine_TeamNameFull.Text;
-        }
-        /// <summary>
-        /// The value is read from the picker, which holds the same value as e.NewValue. Casting a
-        /// null Color? throws InvalidOperationException, so this handler needs the picker to hold a
-        /// colour whenever it fires.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Alpine_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            // Stored as a Color struct, while the defaults used by the reset methods are strings
-            // that are converted first.
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamColor = (Color)FictionalTeam_F1_2024_Alpine_TeamColor.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_Alpine_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Alpine_TeamColorSecondary.SelectedColor;
-        }
-
-        /// <summary>
-        /// The observed colour is kept separately from the primary and secondary colours, so each
-        /// can be changed without touching the others.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Alpine_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamColorObserved = (Color)FictionalTeam_F1_2024_Alpine_TeamColorObserved.SelectedColor;
-        }
-        /// <summary>
-        /// The logo is stored as raw text with no check that the path or value exists. An empty box
-        /// stores an empty string.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Alpine_logoChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_logo = FictionalTeam_F1_2024_Alpine_logo.Text;
-        }
-        /// <summary>
-        /// The observed logo is kept apart from the normal logo, and each box writes only its own
-        /// setting.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Alpine_logoobservedChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Alpine_logoobserved = FictionalTeam_F1_2024_Alpine_logoobserved.Text;
-        }
-        #endregion
-        #region aston Team
-
-        /// <summary>
-        /// Same per-keystroke write as the Alpine name handler, for the Aston Martin short name.
-        /// </summary>
-        public void FictionalTeam_F1_2024_AstonMartin_TeamNameChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamName = FictionalTeam_F1_2024_AstonMartin_TeamName.Text;
-        }
-        public void FictionalTeam_F1_2024_AstonMartin_TeamNameFullChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamNameFull = FictionalTeam_F1_2024_AstonMartin_TeamNameFull.Text;
-        }
-        /// <summary>
-        /// Same null-cast rule as the Alpine colour handlers: the picker must hold a colour when
-        /// this fires.
-        /// </summary>
-        private void FictionalTeam_F1_2024_AstonMartin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamColor = (Color)FictionalTeam_F1_2024_AstonMartin_TeamColor.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary = (Color)FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_AstonMartin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamColorObserved = (Color)FictionalTeam_F1_2024_AstonMartin_TeamColorObserved.SelectedColor;
-        }
-        /// <summary>
-        /// Raw logo text is stored exactly as typed, including an empty string.
-        /// </summary>
-        public void FictionalTeam_F1_2024_AstonMartin_logoChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_logo = FictionalTeam_F1_2024_AstonMartin_logo.Text;
-        }
-        public void FictionalTeam_F1_2024_AstonMartin_logoobservedChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_logoobserved = FictionalTeam_F1_2024_AstonMartin_logoobserved.Text;
-        }
-        #endregion
-        #region ferrari Team
-
-
-        /// <summary>
-        /// Same per-keystroke write for the Ferrari short name.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Ferrari_TeamNameChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamName = FictionalTeam_F1_2024_Ferrari_TeamName.Text;
-        }
-        public void FictionalTeam_F1_2024_Ferrari_TeamNameFullChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamNameFull = FictionalTeam_F1_2024_Ferrari_TeamNameFull.Text;
-        }
-        /// <summary>
-        /// Throws if SelectedColor is null when the event fires.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Ferrari_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamColor = (Color)FictionalTeam_F1_2024_Ferrari_TeamColor.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_Ferrari_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Ferrari_TeamColorSecondary.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_Ferrari_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamColorObserved = (Color)FictionalTeam_F1_2024_Ferrari_TeamColorObserved.SelectedColor;
-        }
-        /// <summary>
-        /// Raw Ferrari logo text is stored exactly as typed.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Ferrari_logoChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_logo = FictionalTeam_F1_2024_Ferrari_logo.Text;
-        }
-        public void FictionalTeam_F1_2024_Ferrari_logoobservedChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_logoobserved = FictionalTeam_F1_2024_Ferrari_logoobserved.Text;
-        }
-        #endregion
-        #region haas Team
-
-
-        /// <summary>
-        /// Same per-keystroke write for the Haas short name.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Haas_TeamNameChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamName = FictionalTeam_F1_2024_Haas_TeamName.Text;
-        }
-        public void FictionalTeam_F1_2024_Haas_TeamNameFullChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamNameFull = FictionalTeam_F1_2024_Haas_TeamNameFull.Text;
-        }
-        /// <summary>
-        /// Throws if SelectedColor is null when the event fires.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Haas_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamColor = (Color)FictionalTeam_F1_2024_Haas_TeamColor.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_Haas_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Haas_TeamColorSecondary.SelectedColor;
-        }
-
-        private void FictionalTeam_F1_2024_Haas_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamColorObserved = (Color)FictionalTeam_F1_2024_Haas_TeamColorObserved.SelectedColor;
-        }
-        /// <summary>
-        /// Raw Haas logo text is stored exactly as typed.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Haas_logoChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_logo = FictionalTeam_F1_2024_Haas_logo.Text;
-        }
-        public void FictionalTeam_F1_2024_Haas_logoobservedChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Haas_logoobserved = FictionalTeam_F1_2024_Haas_logoobserved.Text;
-        }
-        #endregion
-        #region mclaren Team
-
-
-        /// <summary>
-        /// Same per-keystroke write for the McLaren short name.
-        /// </summary>
-        public void FictionalTeam_F1_2024_Mclaren_TeamNameChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamName = FictionalTeam_F1_2024_Mclaren_TeamName.Text;
-        }
-        public void FictionalTeam_F1_2024_Mclaren_TeamNameFullChanged(object sender, TextChangedEventArgs e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamNameFull = FictionalTeam_F1_2024_Mclaren_TeamNameFull.Text;
-        }
-        /// <summary>
-        /// Throws if SelectedColor is null when the event fires.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Mclaren_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamColor = (Color)FictionalTeam_F1_2024_Mclaren_TeamColor.SelectedColor;
-        }
-
-        /// <summary>
-        /// Only the primary and secondary McLaren colours are handled in this region.
-        /// </summary>
-        private void FictionalTeam_F1_2024_Mclaren_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
-        {
-            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Mclaren_TeamColorSecondary.SelectedColor;
-        }
-
-
-        #endregion
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -6,6 +7,230 @@ namespace ZenmeLor.PluginSdk.MenuItems
 {
     public partial class ZenmeLorPlugin_menuitem_teams_2024 : UserControl
     {
+        #region alpine_Team
+
+
+        /// <summary>
+        /// TextChanged fires on every keystroke, so the setting follows the box one character at a
+        /// time. An emptied box stores an empty string, not the default name.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Alpine_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            // The value is read from the control and not from the event args, so the stored name
+            // is always the box's current full text.
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamName = FictionalTeam_F1_2024_Alpine_TeamName.Text;
+        }
+        public void FictionalTeam_F1_2024_Alpine_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamNameFull = FictionalTeam_F1_2024_Alpine_TeamNameFull.Text;
+        }
+        /// <summary>
+        /// The value is read from the picker, which holds the same value as e.NewValue. Casting a
+        /// null Color? throws InvalidOperationException, so this handler needs the picker to hold a
+        /// colour whenever it fires.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Alpine_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            // Stored as a Color struct, while the defaults used by the reset methods are strings
+            // that are converted first.
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamColor = (Color)FictionalTeam_F1_2024_Alpine_TeamColor.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_Alpine_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Alpine_TeamColorSecondary.SelectedColor;
+        }
+
+        /// <summary>
+        /// The observed colour is kept separately from the primary and secondary colours, so each
+        /// can be changed without touching the others.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Alpine_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_TeamColorObserved = (Color)FictionalTeam_F1_2024_Alpine_TeamColorObserved.SelectedColor;
+        }
+        /// <summary>
+        /// The logo is stored as raw text with no check that the path or value exists. An empty box
+        /// stores an empty string.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Alpine_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_logo = FictionalTeam_F1_2024_Alpine_logo.Text;
+        }
+        /// <summary>
+        /// The observed logo is kept apart from the normal logo, and each box writes only its own
+        /// setting.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Alpine_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Alpine_logoobserved = FictionalTeam_F1_2024_Alpine_logoobserved.Text;
+        }
+        #endregion
+        #region aston Team
+
+        /// <summary>
+        /// Same per-keystroke write as the Alpine name handler, for the Aston Martin short name.
+        /// </summary>
+        public void FictionalTeam_F1_2024_AstonMartin_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamName = FictionalTeam_F1_2024_AstonMartin_TeamName.Text;
+        }
+        public void FictionalTeam_F1_2024_AstonMartin_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamNameFull = FictionalTeam_F1_2024_AstonMartin_TeamNameFull.Text;
+        }
+        /// <summary>
+        /// Same null-cast rule as the Alpine colour handlers: the picker must hold a colour when
+        /// this fires.
+        /// </summary>
+        private void FictionalTeam_F1_2024_AstonMartin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamColor = (Color)FictionalTeam_F1_2024_AstonMartin_TeamColor.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary = (Color)FictionalTeam_F1_2024_AstonMartin_TeamColorSecondary.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_AstonMartin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_TeamColorObserved = (Color)FictionalTeam_F1_2024_AstonMartin_TeamColorObserved.SelectedColor;
+        }
+        /// <summary>
+        /// Raw logo text is stored exactly as typed, including an empty string.
+        /// </summary>
+        public void FictionalTeam_F1_2024_AstonMartin_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_logo = FictionalTeam_F1_2024_AstonMartin_logo.Text;
+        }
+        public void FictionalTeam_F1_2024_AstonMartin_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_AstonMartin_logoobserved = FictionalTeam_F1_2024_AstonMartin_logoobserved.Text;
+        }
+        #endregion
+        #region ferrari Team
+
+
+        /// <summary>
+        /// Same per-keystroke write for the Ferrari short name.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Ferrari_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamName = FictionalTeam_F1_2024_Ferrari_TeamName.Text;
+        }
+        public void FictionalTeam_F1_2024_Ferrari_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamNameFull = FictionalTeam_F1_2024_Ferrari_TeamNameFull.Text;
+        }
+        /// <summary>
+        /// Throws if SelectedColor is null when the event fires.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Ferrari_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamColor = (Color)FictionalTeam_F1_2024_Ferrari_TeamColor.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_Ferrari_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Ferrari_TeamColorSecondary.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_Ferrari_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_TeamColorObserved = (Color)FictionalTeam_F1_2024_Ferrari_TeamColorObserved.SelectedColor;
+        }
+        /// <summary>
+        /// Raw Ferrari logo text is stored exactly as typed.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Ferrari_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_logo = FictionalTeam_F1_2024_Ferrari_logo.Text;
+        }
+        public void FictionalTeam_F1_2024_Ferrari_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Ferrari_logoobserved = FictionalTeam_F1_2024_Ferrari_logoobserved.Text;
+        }
+        #endregion
+        #region haas Team
+
+
+        /// <summary>
+        /// Same per-keystroke write for the Haas short name.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Haas_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamName = FictionalTeam_F1_2024_Haas_TeamName.Text;
+        }
+        public void FictionalTeam_F1_2024_Haas_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamNameFull = FictionalTeam_F1_2024_Haas_TeamNameFull.Text;
+        }
+        /// <summary>
+        /// Throws if SelectedColor is null when the event fires.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Haas_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamColor = (Color)FictionalTeam_F1_2024_Haas_TeamColor.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_Haas_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Haas_TeamColorSecondary.SelectedColor;
+        }
+
+        private void FictionalTeam_F1_2024_Haas_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_TeamColorObserved = (Color)FictionalTeam_F1_2024_Haas_TeamColorObserved.SelectedColor;
+        }
+        /// <summary>
+        /// Raw Haas logo text is stored exactly as typed.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Haas_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_logo = FictionalTeam_F1_2024_Haas_logo.Text;
+        }
+        public void FictionalTeam_F1_2024_Haas_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Haas_logoobserved = FictionalTeam_F1_2024_Haas_logoobserved.Text;
+        }
+        #endregion
+        #region mclaren Team
+
+
+        /// <summary>
+        /// Same per-keystroke write for the McLaren short name.
+        /// </summary>
+        public void FictionalTeam_F1_2024_Mclaren_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamName = FictionalTeam_F1_2024_Mclaren_TeamName.Text;
+        }
+        public void FictionalTeam_F1_2024_Mclaren_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamNameFull = FictionalTeam_F1_2024_Mclaren_TeamNameFull.Text;
+        }
+        /// <summary>
+        /// Throws if SelectedColor is null when the event fires.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Mclaren_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamColor = (Color)FictionalTeam_F1_2024_Mclaren_TeamColor.SelectedColor;
+        }
+
+        /// <summary>
+        /// Only the primary and secondary McLaren colours are handled in this region.
+        /// </summary>
+        private void FictionalTeam_F1_2024_Mclaren_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
+        {
+            Plugin.Settings.FictionalTeam_F1_2024_Mclaren_TeamColorSecondary = (Color)FictionalTeam_F1_2024_Mclaren_TeamColorSecondary.SelectedColor;
+        }
+
+
+        #endregion
         /// <summary>
         /// Every colour handler in this control follows the same rule. It reads the picker's own
         /// SelectedColor rather than e.NewValue, and it unwraps the Color? with .Value. That unwrap
@@ -484,6 +709,178 @@ namespace ZenmeLor.PluginSdk.MenuItems
         private void FictionalTeam_F2_2024_Prema_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<Color?> e)
         {
             Plugin.Settings.FictionalTeam_F2_2024_Prema_TeamColorSecondary = FictionalTeam_F2_2024_Prema_TeamColorSecondary.SelectedColor.Value;
+        }
+        /// <summary>
+        /// Each color handler reads the picker's own SelectedColor rather than e.NewValue, so the
+        /// value stored is whatever the named picker holds when the event fires. The handler name
+        /// must match the SelectedColorChanged hookup in the XAML, and renaming it breaks that
+        /// link.
+        /// </summary>
+        private void FictionalTeam_F2_2024_Prema_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            // SelectedColor is a nullable Color. Reading .Value when it holds no color throws
+            // InvalidOperationException, so this assumes the picker always has a color selected.
+            Plugin.Settings.FictionalTeam_F2_2024_Prema_TeamColorObserved = FictionalTeam_F2_2024_Prema_TeamColorObserved.SelectedColor.Value;
+        }
+
+        /// <summary>
+        /// TextChanged fires on every keystroke, so the setting is overwritten once per character
+        /// typed. It also fires whenever the text is set in code.
+        /// </summary>
+        public void FictionalTeam_F2_2024_Prema_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            // Text is stored as typed, with no trimming or path check. An emptied box stores an
+            // empty string, not null.
+            Plugin.Settings.FictionalTeam_F2_2024_Prema_logo = FictionalTeam_F2_2024_Prema_logo.Text;
+        }
+
+        /// <summary>
+        /// The observed logo is a separate setting from the main logo. Editing one never changes
+        /// the other.
+        /// </summary>
+        public void FictionalTeam_F2_2024_Prema_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Prema_logoobserved = FictionalTeam_F2_2024_Prema_logoobserved.Text;
+        }
+
+        /// <summary>
+        /// Rodin follows the same pattern as Prema: two names, three colors and two logo paths,
+        /// each written straight through to Plugin.Settings.
+        /// </summary>
+        public void FictionalTeam_F2_2024_Rodin_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_TeamName = FictionalTeam_F2_2024_Rodin_TeamName.Text;
+        }
+
+        /// <summary>
+        /// The short and full names are independent settings. Neither one is derived from the
+        /// other.
+        /// </summary>
+        public void FictionalTeam_F2_2024_Rodin_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_TeamNameFull = FictionalTeam_F2_2024_Rodin_TeamNameFull.Text;
+        }
+
+        /// <summary>
+        /// Same precondition as the other pickers: an empty selection throws when .Value is read.
+        /// </summary>
+        private void FictionalTeam_F2_2024_Rodin_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_TeamColor = FictionalTeam_F2_2024_Rodin_TeamColor.SelectedColor.Value;
+        }
+
+        /// <summary>
+        /// The secondary color is stored on its own, separately from the main color.
+        /// </summary>
+        private void FictionalTeam_F2_2024_Rodin_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_TeamColorSecondary = FictionalTeam_F2_2024_Rodin_TeamColorSecondary.SelectedColor.Value;
+        }
+
+        /// <summary>
+        /// The observed color is kept apart from the main color. Setting one does not copy into the
+        /// other.
+        /// </summary>
+        private void FictionalTeam_F2_2024_Rodin_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_TeamColorObserved = FictionalTeam_F2_2024_Rodin_TeamColorObserved.SelectedColor.Value;
+        }
+
+        public void FictionalTeam_F2_2024_Rodin_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_logo = FictionalTeam_F2_2024_Rodin_logo.Text;
+        }
+
+        public void FictionalTeam_F2_2024_Rodin_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Rodin_logoobserved = FictionalTeam_F2_2024_Rodin_logoobserved.Text;
+        }
+
+        /// <summary>
+        /// Trident uses the same field set. Each control name must match both its XAML x:Name and
+        /// its settings property, because the handler uses all three names.
+        /// </summary>
+        public void FictionalTeam_F2_2024_Trident_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_TeamName = FictionalTeam_F2_2024_Trident_TeamName.Text;
+        }
+
+        public void FictionalTeam_F2_2024_Trident_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_TeamNameFull = FictionalTeam_F2_2024_Trident_TeamNameFull.Text;
+        }
+
+        /// <summary>
+        /// This assumes the Trident main-color picker is never left without a color.
+        /// </summary>
+        private void FictionalTeam_F2_2024_Trident_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_TeamColor = FictionalTeam_F2_2024_Trident_TeamColor.SelectedColor.Value;
+        }
+
+        private void FictionalTeam_F2_2024_Trident_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_TeamColorSecondary = FictionalTeam_F2_2024_Trident_TeamColorSecondary.SelectedColor.Value;
+        }
+
+        private void FictionalTeam_F2_2024_Trident_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_TeamColorObserved = FictionalTeam_F2_2024_Trident_TeamColorObserved.SelectedColor.Value;
+        }
+
+        public void FictionalTeam_F2_2024_Trident_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_logo = FictionalTeam_F2_2024_Trident_logo.Text;
+        }
+
+        public void FictionalTeam_F2_2024_Trident_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_Trident_logoobserved = FictionalTeam_F2_2024_Trident_logoobserved.Text;
+        }
+
+        /// <summary>
+        /// VanAmersfoortRacing completes the four teams. Adding a team means adding all seven
+        /// handlers plus the matching XAML controls and settings properties.
+        /// </summary>
+        public void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName = FictionalTeam_F2_2024_VanAmersfoortRacing_TeamName.Text;
+        }
+
+        public void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFullChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull = FictionalTeam_F2_2024_VanAmersfoortRacing_TeamNameFull.Text;
+        }
+
+        /// <summary>
+        /// Same nullable-Value precondition as the other color pickers.
+        /// </summary>
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor = FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColor.SelectedColor.Value;
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary = FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorSecondary.SelectedColor.Value;
+        }
+
+        private void FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved_SelectedColorChanged(object sender, RoutedPropertyChangedEventArgs<System.Nullable<System.Windows.Media.Color>> e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved = FictionalTeam_F2_2024_VanAmersfoortRacing_TeamColorObserved.SelectedColor.Value;
+        }
+
+        /// <summary>
+        /// The path is saved on each keystroke, so half-typed paths are stored along the way.
+        /// </summary>
+        public void FictionalTeam_F2_2024_VanAmersfoortRacing_logoChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_logo = FictionalTeam_F2_2024_VanAmersfoortRacing_logo.Text;
+        }
+
+        public void FictionalTeam_F2_2024_VanAmersfoortRacing_logoobservedChanged(object sender, TextChangedEventArgs e)
+        {
+            Plugin.Settings.FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved = FictionalTeam_F2_2024_VanAmersfoortRacing_logoobserved.Text;
         }
     }
 }
