@@ -857,27 +857,27 @@ namespace ZenmeLor.PluginSdk.MenuItems
             var relevantControls = this.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
                 .Where(f => f.FieldType == typeof(System.Windows.Controls.TextBox) && (f.Name.StartsWith("F1_") || f.Name.StartsWith("F2_")));
 
-            foreach (var control in relevantControls)
+            foreach (var field in relevantControls)
             {
                 // GetValue returns the control instance that InitializeComponent assigned to the
                 // generated field.
-                var textBox = (System.Windows.Controls.TextBox)control.GetValue(this);
-                string key = control.Name;
+                var textBox = (System.Windows.Controls.TextBox)field.GetValue(this);
+                string key = field.Name;
 
                 // Worked example: a field named "F1_2025_Alpine_Driver01Name" gives the group key
                 // "F1_2".
-                string lastBitOfKey = key.Substring(0, 4); // Extract F1_2, F2_2
+                string groupKey = key.Substring(0, 4); // Extract F1_2, F2_2
 
                 // The first field seen with a given prefix creates its group. Later fields with
                 // the same prefix are added to that same group.
-                if (!dataToExport.ContainsKey(lastBitOfKey))
+                if (!dataToExport.ContainsKey(groupKey))
                 {
-                    dataToExport[lastBitOfKey] = new Dictionary<string, string>();
+                    dataToExport[groupKey] = new Dictionary<string, string>();
                 }
 
                 // The inner key is the full field name, which is unique within the class, so no
                 // entry is ever overwritten here.
-                dataToExport[lastBitOfKey][key] = textBox.Text;
+                dataToExport[groupKey][key] = textBox.Text;
             }
 
             // Serialize the data to a JSON string
@@ -985,10 +985,10 @@ namespace ZenmeLor.PluginSdk.MenuItems
             var relevantControls = this.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public)
                 .Where(f => f.FieldType == typeof(System.Windows.Controls.TextBox) && (f.Name.StartsWith("F1_") || f.Name.StartsWith("F2_")));
 
-            foreach (var control in relevantControls)
+            foreach (var field in relevantControls)
             {
                 // The cast is safe because the filter above admits only fields of type TextBox.
-                var textBox = (System.Windows.Controls.TextBox)control.GetValue(this);
+                var textBox = (System.Windows.Controls.TextBox)field.GetValue(this);
                 // Clear raises TextChanged, so each cleared box's handler stores an empty string
                 // in its setting.
                 textBox.Clear(); // Clears the text in the TextBox

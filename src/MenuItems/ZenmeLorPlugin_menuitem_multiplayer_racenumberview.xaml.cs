@@ -217,16 +217,16 @@ namespace ZenmeLor.PluginSdk.MenuItems
             {
                 foreach (int number in disabledNumbers)
                 {
-                    string nameFieldControlName = "NR" + number.ToString("00") + "FirstName";
+                    string firstNameFieldControlName = "NR" + number.ToString("00") + "FirstName";
                     string lastNameFieldControlName = "NR" + number.ToString("00") + "Name";
                     string initFieldControlName = "NR" + number.ToString("00") + "Init";
 
-                    var nameTextBox = FindName(nameFieldControlName) as TextBox;
+                    var firstNameTextBox = FindName(firstNameFieldControlName) as TextBox;
                     var lastNameTextBox = FindName(lastNameFieldControlName) as TextBox;
                     var initTextBox = FindName(initFieldControlName) as TextBox;
 
-                    if (nameTextBox != null)
-                        nameTextBox.IsEnabled = false;
+                    if (firstNameTextBox != null)
+                        firstNameTextBox.IsEnabled = false;
 
                     if (lastNameTextBox != null)
                         lastNameTextBox.IsEnabled = false;

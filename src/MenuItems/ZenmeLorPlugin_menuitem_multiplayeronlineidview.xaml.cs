@@ -189,10 +189,9 @@ namespace ZenmeLor.PluginSdk.MenuItems
                     exportObj[oidNum] = new System.Collections.Generic.Dictionary<string, string>();
                 }
                 // The full control name is the key, so import can find the text box again
-                string fieldName = name;
                 // Each slot object holds the full control names as keys, e.g. {"OID001":
                 // {"OID001Name": "..."}}, which is the shape the import expects.
-                exportObj[oidNum][fieldName] = ((TextBox)field.GetValue(this)).Text;
+                exportObj[oidNum][name] = ((TextBox)field.GetValue(this)).Text;
             }
             string defaultFileName = $"OnlineID-Export-{DateTime.Now:yyyy-MM-dd}.json";
             var saveFileDialog = new SaveFileDialog

@@ -675,15 +675,15 @@ namespace ZenmeLor.PluginSdk.MenuItems
 
             // Finde TextBox CST_Page01_XXXTeamIcon
             var iconTextBoxName = $"CST_Page01_{id}Icon";
-            var iconAsPathTextBox = $"CST_Page01_{id}IconPath";
+            var iconPathTextBoxName = $"CST_Page01_{id}IconPath";
 
             var iconTextBox = FindName(iconTextBoxName) as TextBox;
-            var iconAsPathTextBox_ = FindName(iconAsPathTextBox) as TextBox;
+            var iconPathTextBox = FindName(iconPathTextBoxName) as TextBox;
 
             // Clearing the boxes raises TextChanged, which empties both settings and refreshes the
             // driver selectors.
             if (iconTextBox != null) iconTextBox.Text = string.Empty;
-            if (iconAsPathTextBox_ != null) iconAsPathTextBox_.Text = string.Empty;
+            if (iconPathTextBox != null) iconPathTextBox.Text = string.Empty;
         }
 
         /// <summary>
