@@ -167,8 +167,7 @@ namespace ZenmeLor.PluginSdk
                 {
                     var versionPath = Path.Combine(folderPath, "FEATURE - DASHBOARDVERSIONS.djson");
                     if (!File.Exists(versionPath)) return "0.0.0";
-                    var raw = File.ReadAllText(versionPath, Encoding.UTF8);
-                    var root = JObject.Parse(raw);
+                    var root = JObject.Parse(File.ReadAllText(versionPath, Encoding.UTF8));
                     var arr = root["artifacts"] as JArray;
                     if (arr == null) return "0.0.0";
                     // Matching is on the last path segment only. For "Root\Sub\Item" that is
@@ -351,8 +350,7 @@ namespace ZenmeLor.PluginSdk
                 {
                     var versionPath = Path.Combine(folderPath, "FEATURE - DASHBOARDVERSIONS.djson");
                     if (!File.Exists(versionPath)) return "0.0.0";
-                    var raw = File.ReadAllText(versionPath, Encoding.UTF8);
-                    var root = JObject.Parse(raw);
+                    var root = JObject.Parse(File.ReadAllText(versionPath, Encoding.UTF8));
                     var arr = root["artifacts"] as JArray;
                     if (arr == null) return "0.0.0";
                     var folder = Path.GetFileName(folderPath);
@@ -517,8 +515,7 @@ namespace ZenmeLor.PluginSdk
                 {
                     var versionPath = Path.Combine(folderPath, "FEATURE - DASHBOARDVERSIONS.djson");
                     if (!File.Exists(versionPath)) return "0.0.0";
-                    var raw = File.ReadAllText(versionPath, Encoding.UTF8);
-                    var root = JObject.Parse(raw);
+                    var root = JObject.Parse(File.ReadAllText(versionPath, Encoding.UTF8));
                     var arr = root["artifacts"] as JArray;
                     if (arr == null) return "0.0.0";
                     var folder = Path.GetFileName(folderPath);

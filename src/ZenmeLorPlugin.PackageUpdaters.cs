@@ -50,9 +50,9 @@ namespace ZenmeLor.PluginSdk
                 var cat = mani.categories?.FirstOrDefault(c => string.Equals(c.name, "Fonts", StringComparison.OrdinalIgnoreCase));
                 if (cat == null || cat.items == null || cat.items.Count == 0) throw new InvalidOperationException("fonts item missing");
 
-                var z = await Download(cat.items[0].url).ConfigureAwait(false);
+                var fontsZip = await Download(cat.items[0].url).ConfigureAwait(false);
                 Directory.CreateDirectory(fontsRoot);
-                ExtractZip(z, fontsRoot);
+                ExtractZip(fontsZip, fontsRoot);
                 try { SimHub.Logging.Current.Info("[ZenmeLor] Fonts extracted to " + fontsRoot); } catch { }
             }
 
@@ -64,8 +64,7 @@ namespace ZenmeLor.PluginSdk
                     var checkPath = Path.Combine(folderPath, "ZenmeLorSimracingVersionCheck.djson");
                     if (!File.Exists(checkPath)) return "0.0.0";
 
-                    var jsonText = File.ReadAllText(checkPath, Encoding.UTF8);
-                    var root = JObject.Parse(jsonText);
+                    var root = JObject.Parse(File.ReadAllText(checkPath, Encoding.UTF8));
                     var folderName = new DirectoryInfo(folderPath).Name;
                     var artifacts = root["artifacts"] as JArray;
                     if (artifacts == null) return "0.0.0";
@@ -120,9 +119,9 @@ namespace ZenmeLor.PluginSdk
                 var root = Path.GetFullPath(destination);
                 if (!root.EndsWith(Path.DirectorySeparatorChar.ToString())) root += Path.DirectorySeparatorChar;
                 using (var fs = File.OpenRead(zipPath))
-                using (var z = new ZipArchive(fs, ZipArchiveMode.Read))
+                using (var archive = new ZipArchive(fs, ZipArchiveMode.Read))
                 {
-                    foreach (var e in z.Entries)
+                    foreach (var e in archive.Entries)
                     {
                         if (string.IsNullOrEmpty(e.Name)) continue;
                         var dest = Path.GetFullPath(Path.Combine(root, e.FullName));
@@ -179,7 +178,7 @@ namespace ZenmeLor.PluginSdk
                 SimHub.Logging.Current.Info("[ZenmeLor] FreePackadge to process: " + toProcess.Count);
                 foreach (var it in toProcess)
                 {
-                    var z = await Download(it.url).ConfigureAwait(false);
+                    var itemZip = await Download(it.url).ConfigureAwait(false);
                     var dest = Path.Combine(templatesRoot, it.folder);
                     try
                     {
@@ -187,7 +186,7 @@ namespace ZenmeLor.PluginSdk
                         Directory.CreateDirectory(dest);
 
                         ExtractZip(core, dest);
-                        ExtractZip(z, dest);
+                        ExtractZip(itemZip, dest);
 
                         SimHub.Logging.Current.Info("[ZenmeLor] Updated: " + dest);
                     }
@@ -276,9 +275,9 @@ namespace ZenmeLor.PluginSdk
                 string root = Path.GetFullPath(destination);
                 if (!root.EndsWith(Path.DirectorySeparatorChar.ToString())) root += Path.DirectorySeparatorChar;
                 using (var fs = File.OpenRead(zipPath))
-                using (var z = new ZipArchive(fs, ZipArchiveMode.Read))
+                using (var archive = new ZipArchive(fs, ZipArchiveMode.Read))
                 {
-                    foreach (var e in z.Entries)
+                    foreach (var e in archive.Entries)
                     {
                         if (string.IsNullOrEmpty(e.Name)) continue;
                         string dest = Path.GetFullPath(Path.Combine(root, e.FullName));
@@ -336,7 +335,7 @@ namespace ZenmeLor.PluginSdk
                 SimHub.Logging.Current.Info("[ZenmeLor] FullPackadge to process: " + toProcess.Count);
                 foreach (var it in toProcess)
                 {
-                    var z = await Download(it.url).ConfigureAwait(false);
+                    var itemZip = await Download(it.url).ConfigureAwait(false);
                     var dest = Path.Combine(templatesRoot, it.folder);
                     try
                     {
@@ -344,7 +343,7 @@ namespace ZenmeLor.PluginSdk
                         Directory.CreateDirectory(dest);
 
                         ExtractZip(core, dest);
-                        ExtractZip(z, dest);
+                        ExtractZip(itemZip, dest);
 
                         SimHub.Logging.Current.Info("[ZenmeLor] Updated: " + dest);
                     }
@@ -433,9 +432,9 @@ namespace ZenmeLor.PluginSdk
                 string root = Path.GetFullPath(destination);
                 if (!root.EndsWith(Path.DirectorySeparatorChar.ToString())) root += Path.DirectorySeparatorChar;
                 using (var fs = File.OpenRead(zipPath))
-                using (var z = new ZipArchive(fs, ZipArchiveMode.Read))
+                using (var archive = new ZipArchive(fs, ZipArchiveMode.Read))
                 {
-                    foreach (var e in z.Entries)
+                    foreach (var e in archive.Entries)
                     {
                         if (string.IsNullOrEmpty(e.Name)) continue;
                         string dest = Path.GetFullPath(Path.Combine(root, e.FullName));

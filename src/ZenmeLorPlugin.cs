@@ -378,8 +378,7 @@ namespace ZenmeLor.PluginSdk {
 
                     // DeserializeObject can return null for a body such as "null", so callers must
                     // handle a null manager even when the fetch itself succeeded.
-                    var mgr = Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateManager>(json);
-                    return mgr;
+                    return Newtonsoft.Json.JsonConvert.DeserializeObject<UpdateManager>(json);
                 }
                 catch (Exception ex)
                 {
