@@ -52,10 +52,10 @@ namespace ZenmeLor.PluginSdk.games.f123
                 // Disabled becomes 0 and enabled becomes 1.
                 if (ZenmeLorPlugin.TrackData_DRS_TrackStatus == false)
                 {
-                    ZenmeLorPlugin.TrackData_DRS_Allowed = (SByte?)0;
+                    ZenmeLorPlugin.TrackData_DRS_Allowed = 0;
                 } else if (ZenmeLorPlugin.TrackData_DRS_TrackStatus == true)
                 {
-                    ZenmeLorPlugin.TrackData_DRS_Allowed = (SByte?)1;
+                    ZenmeLorPlugin.TrackData_DRS_Allowed = 1;
                 }
                 // The 0/1 value goes out on every matching update, after the flag.
                 pluginManager.SetPropertyValue("RRP.TrackData.DRS.TrackStatus.Enabled", type, ZenmeLorPlugin.TrackData_DRS_Allowed);

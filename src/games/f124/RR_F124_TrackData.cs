@@ -38,10 +38,10 @@ namespace ZenmeLor.PluginSdk.games.f124
                 // directly in arithmetic.
                 if (ZenmeLorPlugin.TrackData_DRS_TrackStatus == false)
                 {
-                    ZenmeLorPlugin.TrackData_DRS_Allowed = (SByte?)0;
+                    ZenmeLorPlugin.TrackData_DRS_Allowed = 0;
                 } else if (ZenmeLorPlugin.TrackData_DRS_TrackStatus == true)
                 {
-                    ZenmeLorPlugin.TrackData_DRS_Allowed = (SByte?)1;
+                    ZenmeLorPlugin.TrackData_DRS_Allowed = 1;
                 }
                 // The 0/1 value is published on every update, together with the flag.
                 pluginManager.SetPropertyValue("RRP.TrackData.DRS.TrackStatus.Enabled", type, ZenmeLorPlugin.TrackData_DRS_Allowed);
