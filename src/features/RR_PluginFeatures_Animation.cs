@@ -21,37 +21,37 @@ namespace ZenmeLor.PluginSdk.features
         public static void DataUpdate(PluginManager pluginManager, Type type, ref GameData data)
         {
 
-            // TimeoutTimer (milliseconds)
-            long TimeoutTimer = DateTimeOffset.Now.ToUnixTimeMilliseconds();
+            // Current time (milliseconds)
+            long nowMs = DateTimeOffset.Now.ToUnixTimeMilliseconds();
 
             // Features.Animation.10Seconds.500pixels
             if (ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels == 0)
             {
                 // A stored start of 0 means the loop has not started yet. The first tick anchors
                 // it to the current wall-clock time, so the offset begins at 0.
-                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels = TimeoutTimer;
+                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels = nowMs;
             }
 
             // Elapsed milliseconds since the current loop began. It can go negative if the system
             // clock is set back.
-            long TimeDifference_01 = TimeoutTimer - ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels;
+            long elapsedMs10Seconds = nowMs - ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels;
 
             // A negative difference matches neither branch, so the previous offset is published
             // again and the loop does not restart until the clock passes the anchor.
-            if (TimeDifference_01 >= 0 && TimeDifference_01 <= 10000)
+            if (elapsedMs10Seconds >= 0 && elapsedMs10Seconds <= 10000)
             {
                 // Moves 500 pixels over 10 seconds, which is elapsed ms / 20 with truncating
                 // integer division. For example, 4999 ms gives 249 and 10000 ms gives 500, so the
                 // range is 0 to 500.
-                ZenmeLorPlugin.Features_Animation_10Seconds_500Pixels = Convert.ToInt32(TimeDifference_01 * 500 / 10 / 1000);
+                ZenmeLorPlugin.Features_Animation_10Seconds_500Pixels = Convert.ToInt32(elapsedMs10Seconds * 500 / 10 / 1000);
             }
-            else if (TimeDifference_01 > 10000)
+            else if (elapsedMs10Seconds > 10000)
             {
                 // After 10 seconds the anchor moves to now and the offset drops to 0, which makes
                 // the animation loop. Time past 10000 ms is discarded, not carried into the next
                 // loop.
-                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels = TimeoutTimer;
-                ZenmeLorPlugin.Features_Animation_10Seconds_500Pixels = Convert.ToInt32(0);
+                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation10Seconds500Pixels = nowMs;
+                ZenmeLorPlugin.Features_Animation_10Seconds_500Pixels = 0;
             }
 
                 // Features.Animation.10Seconds.500pixels
@@ -62,25 +62,25 @@ namespace ZenmeLor.PluginSdk.features
             {
                 // Separate anchor from the 10-second loop, so the two animations run and reset
                 // independently. Here too, 0 means not started.
-                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels = TimeoutTimer;
+                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels = nowMs;
             }
 
             // Elapsed milliseconds in the 15-second loop. This is negative only if the clock was
             // set back, in which case the last offset is kept.
-            long TimeDifference_02 = TimeoutTimer - ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels;
+            long elapsedMs15Seconds = nowMs - ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels;
 
-            if (TimeDifference_02 >= 0 && TimeDifference_02 <= 15000)
+            if (elapsedMs15Seconds >= 0 && elapsedMs15Seconds <= 15000)
             {
                 // Counts down from 500 by elapsed ms / 15, covering 1000 pixels in 15 seconds. For
                 // example, 0 ms gives 500, 7500 ms gives 0, and 15000 ms gives -500.
-                ZenmeLorPlugin.Features_Animation_15Seconds_1000Pixels = Convert.ToInt32(500 - (TimeDifference_02 * 1000 / 15 / 1000));
+                ZenmeLorPlugin.Features_Animation_15Seconds_1000Pixels = Convert.ToInt32(500 - (elapsedMs15Seconds * 1000 / 15 / 1000));
             }
-            else if (TimeDifference_02 > 15000)
+            else if (elapsedMs15Seconds > 15000)
             {
-                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels = TimeoutTimer;
+                ZenmeLorPlugin.ZenmeLorTimerFeatureAnimation15Seconds1000Pixels = nowMs;
                 // On wrap-around the anchor restarts and the offset jumps back to the starting
                 // value of 500, not to 0.
-                ZenmeLorPlugin.Features_Animation_15Seconds_1000Pixels = Convert.ToInt32(500);
+                ZenmeLorPlugin.Features_Animation_15Seconds_1000Pixels = 500;
             }
 
             // Features.Animation.15Seconds.1000pixels

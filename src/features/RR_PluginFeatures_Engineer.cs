@@ -27,13 +27,13 @@ namespace ZenmeLor.PluginSdk.features
                 // Each switch is published as 0 or 1 rather than a bool, so dashboard formulas can
                 // compare or multiply it as a number. A bool setting always takes one of the two
                 // branches, so the field is rewritten on every tick.
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_BrakeBias = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_BrakeBias = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_BrakeBias_Menu == true)
             {
                 // Turning the menu slider on sets 1. The dashboard reads this as permission to
                 // show this pop-up, and it holds no game state.
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_BrakeBias = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_BrakeBias = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.Differential
@@ -41,121 +41,121 @@ namespace ZenmeLor.PluginSdk.features
             {
                 // Same off-to-0 mapping as brake bias. Each pop-up has its own setting and field,
                 // so switching one never affects another.
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Differential = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Differential = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_Differential_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Differential = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Differential = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.DRS
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_DRS_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_DRS = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_DRS = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_DRS_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_DRS = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_DRS = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.ERS
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_ERS_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_ERS = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_ERS = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_ERS_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_ERS = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_ERS = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.FlagBlue
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagBlue_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagBlue = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagBlue = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagBlue_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagBlue = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagBlue = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.FlagGreen
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagGreen_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagGreen = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagGreen = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagGreen_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagGreen = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagGreen = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.FlagRed
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagRed_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagRed = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagRed = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagRed_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagRed = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagRed = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.FlagYellow
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagYellow_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagYellow = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagYellow = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FlagYellow_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagYellow = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FlagYellow = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.FuelMode
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FuelMode_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FuelMode = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FuelMode = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_FuelMode_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FuelMode = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_FuelMode = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.Penalty.Time
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_Penalty_Time_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Time = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Time = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_Penalty_Time_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Time = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Time = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.Penalty.Warning
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_Penalty_Warning_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Warning = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Warning = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_Penalty_Warning_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Warning = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_Penalty_Warning = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.SafetyCar
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_SafetyCar_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCar = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCar = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_SafetyCar_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCar = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCar = 1;
             }
 
             // Features.Engineer.PopUp.FullScreen.SafetyCarIn
             if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_SafetyCarIn_Menu == false)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCarIn = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCarIn = 0;
             }
             else if (settings.ButtonSlider_Features_Engineer_PopUp_FullScreen_SafetyCarIn_Menu == true)
             {
-                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCarIn = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_Engineer_PopUp_FullScreen_SafetyCarIn = 1;
             }
 
             // -------------------------------------------------------------

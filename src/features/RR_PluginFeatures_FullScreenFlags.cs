@@ -26,13 +26,13 @@ namespace ZenmeLor.PluginSdk.features
             {
                 // Mirrors the Engineer switches with a separate set of settings and fields.
                 // Changing one group never changes the other, even where the pop-up names match.
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_BrakeBias = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_BrakeBias = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_BrakeBias_Menu == true)
             {
                 // A slider that is on publishes 1. This is read only as a display permission and
                 // says nothing about whether the flag is actually shown in game.
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_BrakeBias = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_BrakeBias = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.Differential
@@ -40,121 +40,121 @@ namespace ZenmeLor.PluginSdk.features
             {
                 // Off maps to 0. A bool setting always takes one branch, so the value is refreshed
                 // on every tick.
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Differential = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Differential = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Differential_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Differential = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Differential = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.DRS
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_DRS_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_DRS = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_DRS = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_DRS_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_DRS = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_DRS = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.ERS
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_ERS_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_ERS = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_ERS = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_ERS_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_ERS = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_ERS = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.FlagBlue
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagBlue_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagBlue = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagBlue = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagBlue_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagBlue = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagBlue = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.FlagGreen
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagGreen_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagGreen = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagGreen = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagGreen_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagGreen = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagGreen = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.FlagRed
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagRed_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagRed = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagRed = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagRed_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagRed = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagRed = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.FlagYellow
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagYellow_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagYellow = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagYellow = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FlagYellow_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagYellow = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FlagYellow = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.FuelMode
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FuelMode_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FuelMode = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FuelMode = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_FuelMode_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FuelMode = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_FuelMode = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.Penalty.Time
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Penalty_Time_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Time = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Time = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Penalty_Time_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Time = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Time = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.Penalty.Warning
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_Penalty_Warning = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.SafetyCar
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_SafetyCar_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCar = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCar = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_SafetyCar_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCar = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCar = 1;
             }
 
             // Features.FullScreenFlags.PopUp.FullScreen.SafetyCarIn
             if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn_Menu == false)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn = Convert.ToInt32(0);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn = 0;
             }
             else if (settings.ButtonSlider_Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn_Menu == true)
             {
-                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn = Convert.ToInt32(1);
+                ZenmeLorPlugin.Features_FullScreenFlags_PopUp_FullScreen_SafetyCarIn = 1;
             }
 
             // -------------------------------------------------------------

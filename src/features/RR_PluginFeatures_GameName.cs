@@ -58,7 +58,7 @@ namespace ZenmeLor.PluginSdk.features
             }
 
             // Features.GraphicStyle.OptionID
-            ZenmeLorPlugin.Features_GraphicStyle_OptionID = Convert.ToInt32(settings.GraphicStyleChoise);
+            ZenmeLorPlugin.Features_GraphicStyle_OptionID = settings.GraphicStyleChoise;
 
             // Option 1 picks the style from the detected game. Both sides of the single & are
             // always evaluated, which is harmless here because neither has side effects.
