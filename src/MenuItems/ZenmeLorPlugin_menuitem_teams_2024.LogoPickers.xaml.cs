@@ -19,8 +19,8 @@ namespace ZenmeLor.PluginSdk.MenuItems
             // throw a NullReferenceException.
             InitializeComponent();
             // Plugin has to be set before the reads below, because every one of them goes through
-            // Plugin.Settings. If a null plugin is passed in, the first read fails on line 18
-            // rather than here.
+            // Plugin.Settings. If a null plugin is passed in, the first read below fails rather
+            // than this assignment.
             Plugin = plugin;
 
             // Each team gets seven fields in a fixed order: short name, full name, primary,
