@@ -132,6 +132,10 @@ namespace ZenmeLor.PluginSdk.MenuItems
             // Subscribe to external Settings changes so UI can refresh for slider updates
             Plugin.Settings.PropertyChanged += PluginSettings_PropertyChanged;
 
+            // Unloaded removes the handler, so each load attaches it again (once: it is removed
+            // first, so the first load does not add a second copy).
+            this.Loaded += (s, e) => { Plugin.Settings.PropertyChanged -= PluginSettings_PropertyChanged; Plugin.Settings.PropertyChanged += PluginSettings_PropertyChanged; };
+
             // Unsubscribe when this user control is unloaded to avoid memory leaks
             this.Unloaded += UserControl_Unloaded;
         }
